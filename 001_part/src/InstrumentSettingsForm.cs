@@ -236,7 +236,7 @@ public sealed class InstrumentSettingsForm : Form
         IniFiles.WriteInstrumentIni("INS", "L3AF", leftTextBoxR6C2.Text);
         IniFiles.WriteInstrumentIni("INS", "L3AG", leftTextBoxR7C2.Text);
         IniFiles.WriteInstrumentIni("INS", "L3AA", leftTextBoxR8C2.Text);
-        IniFiles.WriteInstrumentIni("INS", "L3AC", leftTextBoxR9C2.Text);
+        IniFiles.WriteInstrumentIni("INS", "L3AC_R9C2", leftTextBoxR9C2.Text);
         IniFiles.WriteInstrumentIni("INS", "L3AD", leftTextBoxR10C2.Text);
         IniFiles.WriteInstrumentIni("INS", "L3AE", leftTextBoxR1C3.Text);
         IniFiles.WriteInstrumentIni("INS", "L3403", leftTextBoxR2C3.Text);
@@ -263,16 +263,16 @@ public sealed class InstrumentSettingsForm : Form
         IniFiles.WriteInstrumentIni("INS", "L3445", leftTextBoxR3C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L3446", leftTextBoxR4C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L3407", leftTextBoxR5C5.Text);
-        IniFiles.WriteInstrumentIni("INS", "L3405", leftTextBoxR6C5.Text);
+        IniFiles.WriteInstrumentIni("INS", "L3405_R6C5", leftTextBoxR6C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L3412", leftTextBoxR7C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L3420", leftTextBoxR8C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L3416", leftTextBoxR9C5.Text);
-        IniFiles.WriteInstrumentIni("INS", "L3445", leftTextBoxR10C5.Text);
+        IniFiles.WriteInstrumentIni("INS", "L3445_R10C5", leftTextBoxR10C5.Text);
         // Right boxes follow the same column-then-row order as the left boxes. The key here must
         // stay paired with the read in LoadSettings for rightTextBoxR1C1 and the rest.
         IniFiles.WriteInstrumentIni("INS", "L3442", rightTextBoxR1C1.Text);
-        IniFiles.WriteInstrumentIni("INS", "L3408", rightTextBoxR2C1.Text);
-        IniFiles.WriteInstrumentIni("INS", "L3402", rightTextBoxR3C1.Text);
+        IniFiles.WriteInstrumentIni("INS", "L3408_R2C1", rightTextBoxR2C1.Text);
+        IniFiles.WriteInstrumentIni("INS", "L3402_R3C1", rightTextBoxR3C1.Text);
         IniFiles.WriteInstrumentIni("INS", "L341A", rightTextBoxR4C1.Text);
         IniFiles.WriteInstrumentIni("INS", "L341B", rightTextBoxR5C1.Text);
         IniFiles.WriteInstrumentIni("INS", "L341C", rightTextBoxR6C1.Text);
@@ -320,7 +320,7 @@ public sealed class InstrumentSettingsForm : Form
         IniFiles.WriteInstrumentIni("INS", "L4022", rightTextBoxR6C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L4006", rightTextBoxR7C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L4025", rightTextBoxR8C5.Text);
-        IniFiles.WriteInstrumentIni("INS", "L402B", rightTextBoxR9C5.Text);
+        IniFiles.WriteInstrumentIni("INS", "L402B_R9C5", rightTextBoxR9C5.Text);
         IniFiles.WriteInstrumentIni("INS", "L4033", rightTextBoxR10C5.Text);
         // The position values share the "Code" section and use their own keys, separate from the
         // LED entries.
@@ -426,9 +426,9 @@ public sealed class InstrumentSettingsForm : Form
         {
             leftTextBoxR8C2.Text = IniFiles.ReadInstrumentIni("INS", "L3AA");
         }
-        if (IniFiles.ReadInstrumentIni("INS", "L3AC") != null)
+        if (IniFiles.ReadInstrumentIni("INS", "L3AC_R9C2") != null)
         {
-            leftTextBoxR9C2.Text = IniFiles.ReadInstrumentIni("INS", "L3AC");
+            leftTextBoxR9C2.Text = IniFiles.ReadInstrumentIni("INS", "L3AC_R9C2");
         }
         if (IniFiles.ReadInstrumentIni("INS", "L3AD") != null)
         {
@@ -534,9 +534,9 @@ public sealed class InstrumentSettingsForm : Form
         {
             leftTextBoxR5C5.Text = IniFiles.ReadInstrumentIni("INS", "L3407");
         }
-        if (IniFiles.ReadInstrumentIni("INS", "L3405") != null)
+        if (IniFiles.ReadInstrumentIni("INS", "L3405_R6C5") != null)
         {
-            leftTextBoxR6C5.Text = IniFiles.ReadInstrumentIni("INS", "L3405");
+            leftTextBoxR6C5.Text = IniFiles.ReadInstrumentIni("INS", "L3405_R6C5");
         }
         if (IniFiles.ReadInstrumentIni("INS", "L3412") != null)
         {
@@ -550,9 +550,9 @@ public sealed class InstrumentSettingsForm : Form
         {
             leftTextBoxR9C5.Text = IniFiles.ReadInstrumentIni("INS", "L3416");
         }
-        if (IniFiles.ReadInstrumentIni("INS", "L3445") != null)
+        if (IniFiles.ReadInstrumentIni("INS", "L3445_R10C5") != null)
         {
-            leftTextBoxR10C5.Text = IniFiles.ReadInstrumentIni("INS", "L3445");
+            leftTextBoxR10C5.Text = IniFiles.ReadInstrumentIni("INS", "L3445_R10C5");
         }
         // Right boxes are loaded after all left boxes, using the same keys SaveSettings writes for
         // them.
@@ -560,13 +560,13 @@ public sealed class InstrumentSettingsForm : Form
         {
             rightTextBoxR1C1.Text = IniFiles.ReadInstrumentIni("INS", "L3442");
         }
-        if (IniFiles.ReadInstrumentIni("INS", "L3408") != null)
+        if (IniFiles.ReadInstrumentIni("INS", "L3408_R2C1") != null)
         {
-            rightTextBoxR2C1.Text = IniFiles.ReadInstrumentIni("INS", "L3408");
+            rightTextBoxR2C1.Text = IniFiles.ReadInstrumentIni("INS", "L3408_R2C1");
         }
-        if (IniFiles.ReadInstrumentIni("INS", "L3402") != null)
+        if (IniFiles.ReadInstrumentIni("INS", "L3402_R3C1") != null)
         {
-            rightTextBoxR3C1.Text = IniFiles.ReadInstrumentIni("INS", "L3402");
+            rightTextBoxR3C1.Text = IniFiles.ReadInstrumentIni("INS", "L3402_R3C1");
         }
         if (IniFiles.ReadInstrumentIni("INS", "L341A") != null)
         {
@@ -750,9 +750,9 @@ public sealed class InstrumentSettingsForm : Form
         {
             rightTextBoxR8C5.Text = IniFiles.ReadInstrumentIni("INS", "L4025");
         }
-        if (IniFiles.ReadInstrumentIni("INS", "L402B") != null)
+        if (IniFiles.ReadInstrumentIni("INS", "L402B_R9C5") != null)
         {
-            rightTextBoxR9C5.Text = IniFiles.ReadInstrumentIni("INS", "L402B");
+            rightTextBoxR9C5.Text = IniFiles.ReadInstrumentIni("INS", "L402B_R9C5");
         }
         if (IniFiles.ReadInstrumentIni("INS", "L4033") != null)
         {

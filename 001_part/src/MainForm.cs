@@ -1126,13 +1126,15 @@ public sealed partial class MainForm : Form
 
 	/// <summary>
 	/// ShowAll(true) lights everything only while bk117AllOn is set. For the 1000 ms sleep the UI
-	/// thread is blocked, so no ticks, input or painting happen.
+	/// thread is blocked, so no ticks or input happen; the widget is repainted once before it, so
+	/// the lit lights are shown.
 	/// </summary>
 	private void BtnReset(string pressedStr)
 	{
 		if (pressedStr == "DECKTEST_7A")
 		{
 			ShowAll(true);
+			AW.Refresh();
 			Thread.Sleep(1000);
 			ShowAll(false);
 		}
@@ -2057,7 +2059,7 @@ public sealed partial class MainForm : Form
 			}
 			else
 			{
-				SwitchOff(true);
+				SwitchOff(false);
 			}
 
 			// The press is removed only when this panel handles it, so presses for other button

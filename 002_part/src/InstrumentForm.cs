@@ -70,18 +70,18 @@ public sealed class InstrumentForm : Form
         if (commandLineArgs.Length >= 12)
         {
             Utility.StartUp.parseCommandLine(commandLineArgs);
-            Utility.ApplicationSettings.iniPathInstrument = Utility.ApplicationSettings.dataFilePath + StringLookup.er(692568208) + Utility.InstrumentSettings.panelName + StringLookup.er(692568222) + Utility.InstrumentSettings.instrumentNumber + StringLookup.er(692568302);
+            Utility.ApplicationSettings.iniPathInstrument = Utility.ApplicationSettings.dataFilePath + StringLookup.Get(692568208) + Utility.InstrumentSettings.panelName + StringLookup.Get(692568222) + Utility.InstrumentSettings.instrumentNumber + StringLookup.Get(692568302);
             exitMenuOption.Visible = false;
             toolStripSeparator2.Visible = false;
-            SimulatorConnection.ef = IPAddress.Parse(Utility.InstrumentSettings.interfaceIPAddress.Trim());
-            SimulatorConnection.ee = Utility.InstrumentSettings.interfacePortNumber;
-            SimulatorConnection.eg = new IPEndPoint(SimulatorConnection.ef, SimulatorConnection.ee);
+            InstrumentLink.ipAddress = IPAddress.Parse(Utility.InstrumentSettings.interfaceIPAddress.Trim());
+            InstrumentLink.portNumber = Utility.InstrumentSettings.interfacePortNumber;
+            InstrumentLink.ipEndPoint = new IPEndPoint(InstrumentLink.ipAddress, InstrumentLink.portNumber);
             if (Utility.InstrumentSettings.lockInstrument) { this.indyPanel.ContextMenu = null; }
         }
         else
         {
-            Utility.ApplicationSettings.iniPathInstrument = Utility.ApplicationSettings.dataFilePath + StringLookup.er(692568315);
-            SimulatorConnection.eg = new IPEndPoint(SimulatorConnection.ef, SimulatorConnection.ee);
+            Utility.ApplicationSettings.iniPathInstrument = Utility.ApplicationSettings.dataFilePath + StringLookup.Get(692568315);
+            InstrumentLink.ipEndPoint = new IPEndPoint(InstrumentLink.ipAddress, InstrumentLink.portNumber);
         }
 
         if (!Utility.InstrumentSettings.instrumentLicensed)
@@ -220,17 +220,17 @@ public sealed class InstrumentForm : Form
         // this method, and the fields keep their defaults: radio 1, 4 knob positions, 25 spacing.
         try
         {
-            PerpetuumSoft.Instrumentation.Model.Scale frequencyScale = this.indyPanel.Instrument.GetObject(StringLookup.er(692568932)) as PerpetuumSoft.Instrumentation.Model.Scale;
-            PerpetuumSoft.Instrumentation.Model.Scale standbyScale = this.indyPanel.Instrument.GetObject(StringLookup.er(692568955)) as PerpetuumSoft.Instrumentation.Model.Scale;
-            PerpetuumSoft.Instrumentation.Model.Slider spacingSlider = this.indyPanel.Instrument.GetObject(StringLookup.er(692568910)) as PerpetuumSoft.Instrumentation.Model.Slider;
+            PerpetuumSoft.Instrumentation.Model.Scale frequencyScale = this.indyPanel.Instrument.GetObject(StringLookup.Get(692568932)) as PerpetuumSoft.Instrumentation.Model.Scale;
+            PerpetuumSoft.Instrumentation.Model.Scale standbyScale = this.indyPanel.Instrument.GetObject(StringLookup.Get(692568955)) as PerpetuumSoft.Instrumentation.Model.Scale;
+            PerpetuumSoft.Instrumentation.Model.Slider spacingSlider = this.indyPanel.Instrument.GetObject(StringLookup.Get(692568910)) as PerpetuumSoft.Instrumentation.Model.Slider;
 
-            if (Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568366), StringLookup.er(692568383)) != null)
+            if (Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568366), StringLookup.Get(692568383)) != null)
             {
-                currentRadio = Convert.ToInt32(Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568366), StringLookup.er(692568383)));
+                currentRadio = Convert.ToInt32(Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568366), StringLookup.Get(692568383)));
             }
-            if (Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568366), StringLookup.er(692568447)) != null)
+            if (Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568366), StringLookup.Get(692568447)) != null)
             {
-                knobPositions = Convert.ToInt32(Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568366), StringLookup.er(692568447)));
+                knobPositions = Convert.ToInt32(Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568366), StringLookup.Get(692568447)));
             }
 
             frequencyScale.Maximum = knobPositions;
@@ -239,9 +239,9 @@ public sealed class InstrumentForm : Form
             // scale maximum set here.
             knobMaximum = standbyScale.Maximum;
 
-            if (Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568366), StringLookup.er(692568417)) != null)
+            if (Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568366), StringLookup.Get(692568417)) != null)
             {
-                if (Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568366), StringLookup.er(692568417)) == StringLookup.er(692568431))
+                if (Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568366), StringLookup.Get(692568417)) == StringLookup.Get(692568431))
                 {
                     spaceMode25 = true;
                     spacingSlider.Value = 0;
@@ -327,7 +327,7 @@ public sealed class InstrumentForm : Form
 
         this.lastADFFrequencyValue = keypadPosition;   // continue with next round val tracking
 
-        string standby = Convert.ToInt32(this.vlvADFSTBY.Value).ToString(StringLookup.er(692568660));
+        string standby = Convert.ToInt32(this.vlvADFSTBY.Value).ToString(StringLookup.Get(692568660));
         // The formatted standby value must have at least four characters. The first two are the
         // integer part and the next two the fractional part. For example, 0915 splits into 09 and
         // 15.
@@ -414,7 +414,7 @@ public sealed class InstrumentForm : Form
 
         this.lastSTBYFrequencyValue = drawnADFValue;   // continue with next round val tracking
 
-        string standby = Convert.ToInt32(this.vlvADFSTBY.Value).ToString(StringLookup.er(692568660));
+        string standby = Convert.ToInt32(this.vlvADFSTBY.Value).ToString(StringLookup.Get(692568660));
         string integerString = standby.Substring(0, 2);
         string fractionalString = standby.Substring(2, 2);
         // Despite its name, integerInt holds the two fractional digits here.
@@ -451,16 +451,16 @@ public sealed class InstrumentForm : Form
 
     private void updateSettings()
     {
-        if (Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568742), StringLookup.er(692568762)) != null)
+        if (Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762)) != null)
         {
-            InstrumentBackplateGroup.Visible = Convert.ToBoolean(Utility.IniFiles.ReadInstrumentIni(StringLookup.er(692568742), StringLookup.er(692568762)));
+            InstrumentBackplateGroup.Visible = Convert.ToBoolean(Utility.IniFiles.ReadInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762)));
             if (!InstrumentBackplateGroup.Visible)
             {
-                bezelMenuOption.Text = StringLookup.er(692568712);
+                bezelMenuOption.Text = StringLookup.Get(692568712);
             }
             else
             {
-                bezelMenuOption.Text = StringLookup.er(692568804);
+                bezelMenuOption.Text = StringLookup.Get(692568804);
             }
             bezelMenuOption.Checked = true;
         }
@@ -469,11 +469,11 @@ public sealed class InstrumentForm : Form
             InstrumentBackplateGroup.Visible = Utility.InstrumentSettings.showBezel;
             if (InstrumentBackplateGroup.Visible)
             {
-                bezelMenuOption.Text = StringLookup.er(692568712);
+                bezelMenuOption.Text = StringLookup.Get(692568712);
             }
             else
             {
-                bezelMenuOption.Text = StringLookup.er(692568804);
+                bezelMenuOption.Text = StringLookup.Get(692568804);
             }
             bezelMenuOption.Checked = false;
         }
@@ -589,7 +589,7 @@ public sealed class InstrumentForm : Form
 
     private void switchButton_Click(string signalSource = "UNKNOWN")
     {
-        string standby = (Convert.ToInt32(this.vlvADFSTBY.Value)).ToString(StringLookup.er(692568660));
+        string standby = (Convert.ToInt32(this.vlvADFSTBY.Value)).ToString(StringLookup.Get(692568660));
         string integerPartString = standby.Substring(0, 2);
         string fractionalPartString = standby.Substring(2, 2);
         int integerPartInt;
@@ -629,7 +629,7 @@ public sealed class InstrumentForm : Form
                 Thread.Sleep(50);
                 this.pressingButton = false;
             }
-            else if ((signalSource == StringLookup.er(692569440) && this.currentRadio == 1) || (signalSource == StringLookup.er(692569457) && this.currentRadio == 2))
+            else if ((signalSource == StringLookup.Get(692569440) && this.currentRadio == 1) || (signalSource == StringLookup.Get(692569457) && this.currentRadio == 2))
             {
                 integerPartInt = Convert.ToInt32(fractionalPartString);
                 if (integerPartInt > 0)
@@ -643,7 +643,7 @@ public sealed class InstrumentForm : Form
                 fractionalPartString = integerPartInt.ToString("D2");
                 this.vlvADFSTBY.Value = double.Parse(integerPartString + fractionalPartString);
             }
-            else if ((signalSource == StringLookup.er(692569470) && this.currentRadio == 1) || (signalSource == StringLookup.er(692569423) && this.currentRadio == 2))
+            else if ((signalSource == StringLookup.Get(692569470) && this.currentRadio == 1) || (signalSource == StringLookup.Get(692569423) && this.currentRadio == 2))
             {
                 integerPartInt = Convert.ToInt32(fractionalPartString);
                 if (integerPartInt < 99)
@@ -657,7 +657,7 @@ public sealed class InstrumentForm : Form
                 fractionalPartString = integerPartInt.ToString("D2");
                 this.vlvADFSTBY.Value = double.Parse(integerPartString + fractionalPartString);
             }
-            else if ((signalSource == StringLookup.er(692569436) && this.currentRadio == 1) || (signalSource == StringLookup.er(692569516) && this.currentRadio == 2))
+            else if ((signalSource == StringLookup.Get(692569436) && this.currentRadio == 1) || (signalSource == StringLookup.Get(692569516) && this.currentRadio == 2))
             {
                 integerPartInt = Convert.ToInt32(integerPartString);
                 if (this.spaceMode25 == true)
@@ -682,7 +682,7 @@ public sealed class InstrumentForm : Form
                 integerPartString = integerPartInt.ToString("D2");
                 this.vlvADFSTBY.Value = double.Parse(integerPartString + fractionalPartString);
             }
-            else if ((signalSource == StringLookup.er(692569532) && this.currentRadio == 1) || (signalSource == StringLookup.er(692569484) && this.currentRadio == 2))
+            else if ((signalSource == StringLookup.Get(692569532) && this.currentRadio == 1) || (signalSource == StringLookup.Get(692569484) && this.currentRadio == 2))
             {
                 integerPartInt = Convert.ToInt32(integerPartString);
                 if (this.spaceMode25 == true)
@@ -723,7 +723,7 @@ public sealed class InstrumentForm : Form
     {
         // Only these button names are taken from the button map. Any other pending press is left
         // there.
-        string[] radioButtons = new string[] { "ADF_XFER", "ADF_SELECT", StringLookup.er(692569532), StringLookup.er(692569470), StringLookup.er(692569436), StringLookup.er(692569440), StringLookup.er(692569484), StringLookup.er(692569423), StringLookup.er(692569516), StringLookup.er(692569457) };
+        string[] radioButtons = new string[] { "ADF_XFER", "ADF_SELECT", StringLookup.Get(692569532), StringLookup.Get(692569470), StringLookup.Get(692569436), StringLookup.Get(692569440), StringLookup.Get(692569484), StringLookup.Get(692569423), StringLookup.Get(692569516), StringLookup.Get(692569457) };
 
         try
         {
@@ -772,8 +772,8 @@ public sealed class InstrumentForm : Form
                     }
                     else
                     {
-                        this.vlvADF.Value = MemoryMap.RadioData.data.ADF2 / 10.0;
-                        this.vlvADFSTBY.Value = MemoryMap.RadioData.data.ADF2STBY / 10.0;
+                        this.vlvADF.Value = MemoryMap.RadioData.data.ADF2;
+                        this.vlvADFSTBY.Value = MemoryMap.RadioData.data.ADF2STBY;
                     }
                 }
             }
@@ -793,11 +793,11 @@ public sealed class InstrumentForm : Form
 
             // Only the group matching the configured lighting style is updated. The other keeps
             // its last visibility, which is hidden after start-up.
-            if (Utility.InstrumentSettings.instrumentLighting == StringLookup.er(692569598))
+            if (Utility.InstrumentSettings.instrumentLighting == StringLookup.Get(692569598))
             {
                 ButtonsEdgeLightingGroup.Visible = MemoryMap.EnviroData.data.IsDark > 0 && Utility.InstrumentSettings.enableNightMode;
             }
-            else if (Utility.InstrumentSettings.instrumentLighting == StringLookup.er(692569544))
+            else if (Utility.InstrumentSettings.instrumentLighting == StringLookup.Get(692569544))
             {
                 ButtonsFloodLightingGroup.Visible = MemoryMap.EnviroData.data.IsDark > 0 && Utility.InstrumentSettings.enableNightMode;
             }
@@ -825,15 +825,15 @@ public sealed class InstrumentForm : Form
         // simulator is WPS, and any radio other than 1 is treated as ADF2.
         if (this.isPowered == true)
         {
-            string valueFormat = (this.sm_isWPS == "WPS") ? StringLookup.er(692569149) : StringLookup.er(692569125);
+            string valueFormat = (this.sm_isWPS == "WPS") ? StringLookup.Get(692569149) : StringLookup.Get(692569125);
 
             if (this.currentRadio == 1)
             {
-                SimulatorConnection.eh("sEE UHF_ADF1STBY " + this.vlvADFSTBY.Value.ToString(valueFormat));
+                InstrumentLink.transmit("sEE UHF_ADF1STBY " + this.vlvADFSTBY.Value.ToString(valueFormat));
             }
             else
             {
-                SimulatorConnection.eh("sEE UHF_ADF2STBY " + this.vlvADFSTBY.Value.ToString(valueFormat));
+                InstrumentLink.transmit("sEE UHF_ADF2STBY " + this.vlvADFSTBY.Value.ToString(valueFormat));
             }
         }
     }
@@ -844,15 +844,15 @@ public sealed class InstrumentForm : Form
         // Same rules as keyPad, but for the active frequency.
         if (this.isPowered == true)
         {
-            string valueFormat = (this.sm_isWPS == "WPS") ? StringLookup.er(692569149) : StringLookup.er(692569125);
+            string valueFormat = (this.sm_isWPS == "WPS") ? StringLookup.Get(692569149) : StringLookup.Get(692569125);
 
             if (this.currentRadio == 1)
             {
-                SimulatorConnection.eh("sEE UHF_ADF1 " + this.vlvADF.Value.ToString(valueFormat));
+                InstrumentLink.transmit("sEE UHF_ADF1 " + this.vlvADF.Value.ToString(valueFormat));
             }
             else
             {
-                SimulatorConnection.eh("sEE UHF_ADF2 " + this.vlvADF.Value.ToString(valueFormat));
+                InstrumentLink.transmit("sEE UHF_ADF2 " + this.vlvADF.Value.ToString(valueFormat));
             }
         }
     }
@@ -866,17 +866,17 @@ public sealed class InstrumentForm : Form
     {
         // The text shown on the bezel option decides which value is stored. An unchecked option
         // clears the key, so updateSettings falls back to the global showBezel setting.
-        if (bezelMenuOption.Checked && bezelMenuOption.Text == StringLookup.er(692568712))
+        if (bezelMenuOption.Checked && bezelMenuOption.Text == StringLookup.Get(692568712))
         {
-            Utility.IniFiles.WriteInstrumentIni(StringLookup.er(692568742), StringLookup.er(692568762), false.ToString());
+            Utility.IniFiles.WriteInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762), false.ToString());
         }
-        else if (bezelMenuOption.Checked && bezelMenuOption.Text == StringLookup.er(692568804))
+        else if (bezelMenuOption.Checked && bezelMenuOption.Text == StringLookup.Get(692568804))
         {
-            Utility.IniFiles.WriteInstrumentIni(StringLookup.er(692568742), StringLookup.er(692568762), true.ToString());
+            Utility.IniFiles.WriteInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762), true.ToString());
         }
         else
         {
-            Utility.IniFiles.WriteInstrumentIni(StringLookup.er(692568742), null, null);
+            Utility.IniFiles.WriteInstrumentIni(StringLookup.Get(692568742), null, null);
         }
         updateSettings();
     }
@@ -900,7 +900,7 @@ public sealed class InstrumentForm : Form
 
     private void mainMenuOption_Click(object sender, EventArgs e)
     {
-        AboutDialog aboutOption = new AboutDialog();
+        AboutForm aboutOption = new AboutForm();
         aboutOption.ShowDialog();
         aboutOption.Dispose();
         // Re-reading here applies any radio, knob or spacing values now in the instrument ini.
@@ -939,11 +939,11 @@ public sealed class InstrumentForm : Form
         this.indyPanel.ContextMenuStrip = this.mainMenu;
         this.indyPanel.Cursor = Cursors.Default;
         this.indyPanel.HideFocusRectangle = true;
-        this.indyPanel.InstrumentationStream = resources.GetString(StringLookup.er(692569116));
+        this.indyPanel.InstrumentationStream = resources.GetString(StringLookup.Get(692569116));
         this.indyPanel.Location = new Point(0, 0);
         this.indyPanel.Maximum = 0D;
         this.indyPanel.Minimum = 0D;
-        this.indyPanel.Name = StringLookup.er(692569157);
+        this.indyPanel.Name = StringLookup.Get(692569157);
         this.indyPanel.Size = new Size(500, 122);
         this.indyPanel.TabIndex = 2;
         this.indyPanel.KeyDown += new KeyEventHandler(this.zoomKeyPressHandler);
@@ -953,7 +953,7 @@ public sealed class InstrumentForm : Form
         //
         // mainMenu
         //
-        this.mainMenu.Font = new Font(StringLookup.er(692569172), 9F);
+        this.mainMenu.Font = new Font(StringLookup.Get(692569172), 9F);
         this.mainMenu.Items.AddRange(new ToolStripItem[] {
             this.setGaugeOption,
             this.lockMenuOption,
@@ -962,63 +962,63 @@ public sealed class InstrumentForm : Form
             this.zoomLabelMenu,
             this.toolStripSeparator2,
             this.exitMenuOption});
-        this.mainMenu.Name = StringLookup.er(692569253);
+        this.mainMenu.Name = StringLookup.Get(692569253);
         this.mainMenu.Size = new Size(186, 126);
         //
         // setGaugeOption
         //
-        this.setGaugeOption.Image = (Image)resources.GetObject(StringLookup.er(692569277));
-        this.setGaugeOption.Name = StringLookup.er(692569240);
+        this.setGaugeOption.Image = (Image)resources.GetObject(StringLookup.Get(692569277));
+        this.setGaugeOption.Name = StringLookup.Get(692569240);
         this.setGaugeOption.Size = new Size(185, 22);
-        this.setGaugeOption.Text = StringLookup.er(692568230);
-        this.setGaugeOption.ToolTipText = StringLookup.er(692569329);
+        this.setGaugeOption.Text = StringLookup.Get(692568230);
+        this.setGaugeOption.ToolTipText = StringLookup.Get(692569329);
         this.setGaugeOption.Click += new EventHandler(this.mainMenuOption_Click);
         //
         // lockMenuOption
         //
         this.lockMenuOption.CheckOnClick = true;
-        this.lockMenuOption.Image = (Image)resources.GetObject(StringLookup.er(692569296));
+        this.lockMenuOption.Image = (Image)resources.GetObject(StringLookup.Get(692569296));
         this.lockMenuOption.ImageAlign = ContentAlignment.MiddleLeft;
-        this.lockMenuOption.Name = StringLookup.er(692569907);
+        this.lockMenuOption.Name = StringLookup.Get(692569907);
         this.lockMenuOption.Size = new Size(185, 22);
-        this.lockMenuOption.Text = StringLookup.er(692569868);
-        this.lockMenuOption.ToolTipText = StringLookup.er(692569960);
+        this.lockMenuOption.Text = StringLookup.Get(692569868);
+        this.lockMenuOption.ToolTipText = StringLookup.Get(692569960);
         this.lockMenuOption.Click += new EventHandler(this.lockMenuOption_Click);
         //
         // bezelMenuOption
         //
         this.bezelMenuOption.CheckOnClick = true;
-        this.bezelMenuOption.Image = (Image)resources.GetObject(StringLookup.er(692569938));
-        this.bezelMenuOption.Name = StringLookup.er(692570043);
+        this.bezelMenuOption.Image = (Image)resources.GetObject(StringLookup.Get(692569938));
+        this.bezelMenuOption.Name = StringLookup.Get(692570043);
         this.bezelMenuOption.Size = new Size(185, 22);
-        this.bezelMenuOption.Text = StringLookup.er(692568712);
+        this.bezelMenuOption.Text = StringLookup.Get(692568712);
         this.bezelMenuOption.Click += new EventHandler(this.bezelMenuOption_Click);
         //
         // toolStripSeparator1
         //
-        this.toolStripSeparator1.Name = StringLookup.er(692570010);
+        this.toolStripSeparator1.Name = StringLookup.Get(692570010);
         this.toolStripSeparator1.Size = new Size(182, 6);
         //
         // zoomLabelMenu
         //
-        this.zoomLabelMenu.Image = (Image)resources.GetObject(StringLookup.er(692570100));
-        this.zoomLabelMenu.Name = StringLookup.er(692570062);
+        this.zoomLabelMenu.Image = (Image)resources.GetObject(StringLookup.Get(692570100));
+        this.zoomLabelMenu.Name = StringLookup.Get(692570062);
         this.zoomLabelMenu.Size = new Size(185, 22);
-        this.zoomLabelMenu.Text = StringLookup.er(692569634);
+        this.zoomLabelMenu.Text = StringLookup.Get(692569634);
         this.zoomLabelMenu.Click += new EventHandler(this.resetZoomMenuOption_Click);
         //
         // toolStripSeparator2
         //
-        this.toolStripSeparator2.Name = StringLookup.er(692569653);
+        this.toolStripSeparator2.Name = StringLookup.Get(692569653);
         this.toolStripSeparator2.Size = new Size(182, 6);
         //
         // exitMenuOption
         //
-        this.exitMenuOption.Image = (Image)resources.GetObject(StringLookup.er(692569616));
-        this.exitMenuOption.Name = StringLookup.er(692569703);
+        this.exitMenuOption.Image = (Image)resources.GetObject(StringLookup.Get(692569616));
+        this.exitMenuOption.Name = StringLookup.Get(692569703);
         this.exitMenuOption.Size = new Size(185, 22);
-        this.exitMenuOption.Text = StringLookup.er(692569716);
-        this.exitMenuOption.ToolTipText = StringLookup.er(692569665);
+        this.exitMenuOption.Text = StringLookup.Get(692569716);
+        this.exitMenuOption.ToolTipText = StringLookup.Get(692569665);
         this.exitMenuOption.Click += new EventHandler(this.exit_Click);
         //
         // dataCheckTimer
@@ -1034,12 +1034,12 @@ public sealed class InstrumentForm : Form
         this.ControlBox = false;
         this.Controls.Add(this.indyPanel);
         this.DoubleBuffered = true;
-        this.Font = new Font(StringLookup.er(692569687), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+        this.Font = new Font(StringLookup.Get(692569687), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         this.ForeColor = SystemColors.ControlText;
         this.FormBorderStyle = FormBorderStyle.None;
         this.MaximizeBox = false;
         this.MinimizeBox = false;
-        this.Name = StringLookup.er(692569776);
+        this.Name = StringLookup.Get(692569776);
         this.ShowIcon = false;
         this.ShowInTaskbar = false;
         this.StartPosition = FormStartPosition.Manual;
