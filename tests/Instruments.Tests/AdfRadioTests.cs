@@ -88,18 +88,10 @@ namespace Instruments.Tests
 		public void RadioPressInTheMapIsHandledAndRemovedAndOtherPressesStay()
 		{
 			InstrumentForm form = OpenPanel(true);
-			ButtonData.data.ButtonPressed = "ADF_XFER";
-			ButtonData.write();
-			Tick(form, "dataCheckTimer_Tick");
-			ButtonData.read();
-			Assert.Equal("", ButtonData.data.ButtonPressed);
+			Assert.Equal("", PressLeft(form, "dataCheckTimer_Tick", "ADF_XFER"));
 			Assert.Equal(new[] { 400d, 350d }, Shown(form));
 
-			ButtonData.data.ButtonPressed = "DECKTEST_7A";
-			ButtonData.write();
-			Tick(form, "dataCheckTimer_Tick");
-			ButtonData.read();
-			Assert.Equal("DECKTEST_7A", ButtonData.data.ButtonPressed);
+			Assert.Equal("DECKTEST_7A", PressLeft(form, "dataCheckTimer_Tick", "DECKTEST_7A"));
 		}
 
 		[Fact]

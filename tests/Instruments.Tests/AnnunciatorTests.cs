@@ -59,19 +59,11 @@ namespace Instruments.Tests
 			Tick(form, "Timer1_Tick_1");
 			paintedLit = false;
 
-			ButtonData.data.ButtonPressed = "DECKTEST_7A";
-			ButtonData.write();
-			Tick(form, "Timer1_Tick_1");
-			ButtonData.read();
-			Assert.Equal("", ButtonData.data.ButtonPressed);
+			Assert.Equal("", PressLeft(form, "Timer1_Tick_1", "DECKTEST_7A"));
 			Assert.True(paintedLit);
 			Assert.All(lights, l => Assert.False(l.Visible));
 
-			ButtonData.data.ButtonPressed = "ADF_XFER";
-			ButtonData.write();
-			Tick(form, "Timer1_Tick_1");
-			ButtonData.read();
-			Assert.Equal("ADF_XFER", ButtonData.data.ButtonPressed);
+			Assert.Equal("ADF_XFER", PressLeft(form, "Timer1_Tick_1", "ADF_XFER"));
 		}
 
 		[Fact]

@@ -69,6 +69,18 @@ namespace Instruments.Tests
 			Call(form, handler, null, EventArgs.Empty);
 		}
 
+		/// <summary>
+		/// Puts a button press in the map, runs one tick and gives what is left in the map.
+		/// </summary>
+		protected static string PressLeft(Form form, string handler, string press)
+		{
+			MemoryMap.ButtonData.data.ButtonPressed = press;
+			MemoryMap.ButtonData.write();
+			Tick(form, handler);
+			MemoryMap.ButtonData.read();
+			return MemoryMap.ButtonData.data.ButtonPressed;
+		}
+
 		protected static T Get<T>(object target, string field)
 		{
 			return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);

@@ -88,11 +88,7 @@ namespace Instruments.Tests
 		public void ButtonCodeInTheMapIsHandledAndRemoved()
 		{
 			AvionicsPanelForm form = OpenPanel(true);
-			ButtonData.data.ButtonPressed = "2";
-			ButtonData.write();
-			Tick(form, "timer1_Tick");
-			ButtonData.read();
-			Assert.Equal("", ButtonData.data.ButtonPressed);
+			Assert.Equal("", PressLeft(form, "timer1_Tick", "2"));
 			Assert.Equal(new[] { "xpndr vfr" }, Sent());
 		}
 	}
