@@ -1125,16 +1125,16 @@ public sealed partial class MainForm : Form
 	}
 
 	/// <summary>
-	/// ShowAll(true) lights everything only while bk117AllOn is set. For the 1000 ms sleep the UI
-	/// thread is blocked, so no ticks or input happen; the widget is repainted once before it, so
-	/// the lit lights are shown.
+	/// ShowAll(true) lights everything only while bk117AllOn is set. The pending repaint is done
+	/// first, so the lit lights are shown; then the UI thread is blocked for the 1000 ms sleep, so
+	/// no ticks or input happen.
 	/// </summary>
 	private void BtnReset(string pressedStr)
 	{
 		if (pressedStr == "DECKTEST_7A")
 		{
 			ShowAll(true);
-			AW.Refresh();
+			Application.DoEvents();
 			Thread.Sleep(1000);
 			ShowAll(false);
 		}
