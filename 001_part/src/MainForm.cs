@@ -299,12 +299,17 @@ public sealed partial class MainForm : Form
 	}
 
 	/// <summary>
-	/// Wired to both the widget and the form. Unlike the wheel handler, it does not check lockPos,
-	/// and any key other than + or - still resizes at the unchanged scale and saves.
+	/// Wired to both the widget and the form. Like the wheel handler, it does nothing while lockPos
+	/// is set; otherwise any key other than + or - still resizes at the unchanged scale and saves.
 	/// </summary>
 	private void AW_KeyDown(object sender, KeyEventArgs e)
 	{
 		double forwardAdj = 0;
+
+		if (lockPos == true)
+		{
+			return;
+		}
 
 		if (e.KeyCode == Keys.Add)
 		{
@@ -1031,11 +1036,11 @@ public sealed partial class MainForm : Form
 			objBezel.Visible = InstrumentSettings.showBezel;
 			if (objBezel.Visible == true)
 			{
-				showBezelToolStrip.Text = showBezelStr;
+				showBezelToolStrip.Text = hideBezelStr;
 			}
 			else
 			{
-				showBezelToolStrip.Text = hideBezelStr;
+				showBezelToolStrip.Text = showBezelStr;
 			}
 
 			showBezelToolStrip.Checked = false;
@@ -1048,16 +1053,15 @@ public sealed partial class MainForm : Form
 	private void showBezelToolStrip_Click(object sender, EventArgs e)
 	{
 		// CheckOnClick has already flipped Checked when Click runs. A click from the fallback
-		// state (unchecked) therefore lands in one of the first two branches and stores the
-		// opposite of the current label's meaning. A click from the override state lands in the
-		// last branch.
+		// state (unchecked) therefore lands in one of the first two branches and stores what the
+		// current label offers. A click from the override state lands in the last branch.
 		if (showBezelToolStrip.Checked && showBezelToolStrip.Text == showBezelStr)
 		{
-			IniFiles.WriteInstrumentIni(SetupStr, SetupStrAlt, false.ToString());
+			IniFiles.WriteInstrumentIni(SetupStr, SetupStrAlt, true.ToString());
 		}
 		else if (showBezelToolStrip.Checked && showBezelToolStrip.Text == hideBezelStr)
 		{
-			IniFiles.WriteInstrumentIni(SetupStr, SetupStrAlt, true.ToString());
+			IniFiles.WriteInstrumentIni(SetupStr, SetupStrAlt, false.ToString());
 		}
 		else
 		{

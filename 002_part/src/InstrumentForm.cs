@@ -127,6 +127,12 @@ public sealed class InstrumentForm : Form
     {
         double zoomStep = 0;
 
+        // As with the wheel, zoom is ignored while the panel is locked.
+        if (lockState)
+        {
+            return;
+        }
+
         if (e.KeyCode == Keys.Add)
         {
             zoomStep = 0.0075;
@@ -369,7 +375,7 @@ public sealed class InstrumentForm : Form
                 }
                 else if (integerPartInt == 9)
                 {
-                    integerPartInt = 2;
+                    integerPartInt = 0;
                 }
             }
             else if (integerPartInt < 17)
@@ -378,7 +384,7 @@ public sealed class InstrumentForm : Form
             }
             else if (integerPartInt == 17)
             {
-                integerPartInt = 0;
+                integerPartInt = 2;
             }
         }
 
@@ -469,11 +475,11 @@ public sealed class InstrumentForm : Form
             InstrumentBackplateGroup.Visible = Utility.InstrumentSettings.showBezel;
             if (InstrumentBackplateGroup.Visible)
             {
-                bezelMenuOption.Text = StringLookup.Get(692568712);
+                bezelMenuOption.Text = StringLookup.Get(692568804);
             }
             else
             {
-                bezelMenuOption.Text = StringLookup.Get(692568804);
+                bezelMenuOption.Text = StringLookup.Get(692568712);
             }
             bezelMenuOption.Checked = false;
         }
@@ -693,7 +699,7 @@ public sealed class InstrumentForm : Form
                     }
                     else if (integerPartInt == 9)
                     {
-                        integerPartInt = 2;
+                        integerPartInt = 0;
                     }
                 }
                 else if (integerPartInt < 17)
@@ -702,7 +708,7 @@ public sealed class InstrumentForm : Form
                 }
                 else if (integerPartInt == 17)
                 {
-                    integerPartInt = 0;
+                    integerPartInt = 2;
                 }
                 integerPartString = integerPartInt.ToString("D2");
                 this.vlvADFSTBY.Value = double.Parse(integerPartString + fractionalPartString);
@@ -868,11 +874,11 @@ public sealed class InstrumentForm : Form
         // clears the key, so updateSettings falls back to the global showBezel setting.
         if (bezelMenuOption.Checked && bezelMenuOption.Text == StringLookup.Get(692568712))
         {
-            Utility.IniFiles.WriteInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762), false.ToString());
+            Utility.IniFiles.WriteInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762), true.ToString());
         }
         else if (bezelMenuOption.Checked && bezelMenuOption.Text == StringLookup.Get(692568804))
         {
-            Utility.IniFiles.WriteInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762), true.ToString());
+            Utility.IniFiles.WriteInstrumentIni(StringLookup.Get(692568742), StringLookup.Get(692568762), false.ToString());
         }
         else
         {
@@ -886,7 +892,8 @@ public sealed class InstrumentForm : Form
         PerpetuumSoft.Instrumentation.Model.Element hoveredElement = this.indyPanel.GetElementAt(e.X, e.Y);
 
         // Over a knob or the swap region, the form's context menu is removed so a right-click
-        // there does not open it.
+        // there does not open it. Elsewhere it is given back, unless the instrument settings lock
+        // the instrument.
         if ((string.Compare(hoveredElement.Name, "poiDialDragRegionADF") == 0) || (string.Compare(hoveredElement.Name, "poiDialDragRegionADFStandby") == 0)
             || (string.Compare(hoveredElement.Name, "poiSwapRegionADF") == 0))
         {
@@ -894,7 +901,7 @@ public sealed class InstrumentForm : Form
             this.ContextMenuStrip = null;
             return;
         }
-        this.ContextMenuStrip = mainMenu;
+        if (!Utility.InstrumentSettings.lockInstrument) this.ContextMenuStrip = mainMenu;
         this.Cursor = Cursors.Default;
     }
 

@@ -164,6 +164,11 @@ public sealed class AvionicsPanelForm : Form
 	private void instrumentView_KeyDown(object sender, KeyEventArgs e)
 	{
 		double delta = 0.0;
+		// Like wheel zooming, the keys change nothing while the instrument is locked.
+		if (this.clickThrough)
+		{
+			return;
+		}
 		if (e.KeyCode == Keys.Add)
 		{
 			delta = 0.0075;
@@ -332,11 +337,11 @@ public sealed class AvionicsPanelForm : Form
 			((Element)plateBezel).Visible = InstrumentSettings.showBezel;
 			if (((Element)plateBezel).Visible)
 			{
-				menuBezel.Text = "Show Instrument Bezel";
+				menuBezel.Text = "Hide Instrument Bezel";
 			}
 			else
 			{
-				menuBezel.Text = "Hide Instrument Bezel";
+				menuBezel.Text = "Show Instrument Bezel";
 			}
 			menuBezel.Checked = false;
 		}
@@ -360,7 +365,8 @@ public sealed class AvionicsPanelForm : Form
 		Element el = instrumentView.GetElementAt(e.X, e.Y);
 
 		// The context menu is removed first so a right-click on a button does not open it; it is
-		// restored only for clicks elsewhere on the panel.
+		// restored only for clicks elsewhere on the panel, and never while the instrument settings
+		// lock the instrument.
 		instrumentView.ContextMenuStrip = null;
 		if (string.Compare(el.Name, "satcom") != 0 &&
 			string.Compare(el.Name, "ny") != 0 &&
@@ -377,7 +383,10 @@ public sealed class AvionicsPanelForm : Form
 			string.Compare(el.Name, "fltid") != 0 &&
 			string.Compare(el.Name, "c3") != 0)
 		{
-			instrumentView.ContextMenuStrip = Cmenu;
+			if (!InstrumentSettings.lockInstrument)
+			{
+				instrumentView.ContextMenuStrip = Cmenu;
+			}
 			if (e.Button == MouseButtons.Left)
 			{
 				if (clickThrough)
@@ -719,11 +728,11 @@ public sealed class AvionicsPanelForm : Form
 	{
 		if (menuBezel.Checked == true && menuBezel.Text == "Show Instrument Bezel")
 		{
-			IniFiles.WriteInstrumentIni("state", "showBezel", false.ToString());
+			IniFiles.WriteInstrumentIni("state", "showBezel", true.ToString());
 		}
 		else if (menuBezel.Checked == true && menuBezel.Text == "Hide Instrument Bezel")
 		{
-			IniFiles.WriteInstrumentIni("state", "showBezel", true.ToString());
+			IniFiles.WriteInstrumentIni("state", "showBezel", false.ToString());
 		}
 		else
 		{

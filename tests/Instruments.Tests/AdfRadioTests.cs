@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using MemoryMap;
 using PerpetuumSoft.Instrumentation.Model;
 using Utility;
@@ -109,6 +110,22 @@ namespace Instruments.Tests
 
 			IniFiles.WriteInstrumentIni("692568366", "692568417", "692568431");
 			Assert.True(Get<bool>(OpenPanel(true), "spaceMode25"));
+		}
+
+		[Fact]
+		public void BezelItemOffersToHideAShownBezelAndTheSettingsLockKeepsTheMenuAway()
+		{
+			InstrumentForm form = OpenPanel(true);
+			ToolStripMenuItem item = Get<ToolStripMenuItem>(form, "bezelMenuOption");
+			Assert.Equal("692568804", item.Text);
+			item.PerformClick();
+			Assert.False(Element(form, "indyPanel", "Gp_InstBackplate").Visible);
+			Assert.Equal("False", IniFiles.ReadInstrumentIni("692568742", "692568762"));
+
+			InstrumentSettings.lockInstrument = true;
+			form = OpenPanel(true);
+			Call(form, "mouseMoveHandler", null, new MouseEventArgs(MouseButtons.None, 0, 100, 110, 0));
+			Assert.Null(form.ContextMenuStrip);
 		}
 	}
 }

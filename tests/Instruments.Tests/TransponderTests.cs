@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MemoryMap;
 using PerpetuumSoft.Instrumentation.Model;
+using PerpetuumSoft.Instrumentation.Windows.Forms;
 using Utility;
 using Xunit;
 
@@ -82,6 +83,34 @@ namespace Instruments.Tests
 			Press(form, "xpdr");
 			Press(form, "fltid");
 			Assert.Equal(new[] { "xpndr 1200", "xpndr 7000", "xpndr 6000" }, Sent());
+		}
+
+		[Fact]
+		public void BezelItemOffersTheOppositeOfWhatIsShownAndClearsBackToTheGlobalSetting()
+		{
+			AvionicsPanelForm form = OpenPanel(true);
+			Element bezel = Element(form, "instrumentView", "B1c1");
+			ToolStripMenuItem item = Get<ToolStripMenuItem>(form, "menuBezel");
+			Assert.True(bezel.Visible);
+			Assert.Equal("Hide Instrument Bezel", item.Text);
+
+			item.PerformClick();
+			Assert.False(bezel.Visible);
+			Assert.Equal("Show Instrument Bezel", item.Text);
+			Assert.Equal("False", IniFiles.ReadInstrumentIni("state", "showBezel"));
+
+			item.PerformClick();
+			Assert.Null(IniFiles.ReadInstrumentIni("state", "showBezel"));
+			Assert.True(bezel.Visible);
+		}
+
+		[Fact]
+		public void LockFromTheSettingsKeepsTheMenuAwayAfterAPressOnThePanel()
+		{
+			InstrumentSettings.lockInstrument = true;
+			AvionicsPanelForm form = OpenPanel(true);
+			Call(form, "instrumentView_MouseDown", null, new MouseEventArgs(MouseButtons.Right, 1, 100, 110, 0));
+			Assert.Null(Get<IndicatorWidget>(form, "instrumentView").ContextMenuStrip);
 		}
 
 		[Fact]
