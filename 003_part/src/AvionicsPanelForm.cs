@@ -14,7 +14,7 @@ using Label = PerpetuumSoft.Instrumentation.Model.Label;
 
 public sealed class AvionicsPanelForm : Form
 {
-	private bool clickThrough;
+	private bool lockState;
 
 	private Digits freqD0;
 	private Digits freqD1;
@@ -25,9 +25,9 @@ public sealed class AvionicsPanelForm : Form
 	private Slider sliderD1;
 	private Slider sliderD2;
 	private Slider sliderD3;
-	private Slider sliderD10;
-	private Slider sliderD9;
-	private Slider sliderD8;
+	private Slider sliderIdent;
+	private Slider sliderLight;
+	private Slider sliderMode;
 
 	private Label lightD0;
 	private Label lightD1;
@@ -45,19 +45,19 @@ public sealed class AvionicsPanelForm : Form
 	private Label lightD13;
 
 	private Group plateBezel;
-	private Group gp_N1c1;
-	private Group gp_N2c1;
+	private Group nightLightingGroup;
+	private Group nvgLightingGroup;
 
-	private bool device;
-	private bool activeVal;
-	private int activeCount;
+	private bool isPowered;
+	private bool pressingButton;
+	private int digitIndex;
 
 	private System.ComponentModel.IContainer components;
 	private PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget instrumentView;
 	private System.Windows.Forms.Timer timer1;
 	private ContextMenuStrip Cmenu;
 	private ToolStripMenuItem menuAbout;
-	private ToolStripMenuItem clickTrough;
+	private ToolStripMenuItem menuLock;
 	private ToolStripMenuItem menuBezel;
 	private ToolStripSeparator toolStripSeparator1;
 	private ToolStripMenuItem menuResetZoom;
@@ -123,7 +123,7 @@ public sealed class AvionicsPanelForm : Form
 			trialTimer.Enabled = true;
 		}
 
-		instrumentView.MouseWheel += InstrumentView_MouseWheel;
+		instrumentView.MouseWheel += instrumentView_MouseWheel;
 	}
 
 	private void trialTimer_Tick(object sender, EventArgs e)
@@ -148,9 +148,9 @@ public sealed class AvionicsPanelForm : Form
 		this.instrumentView.ZoomScale = panelZoomLevel;
 	}
 
-	private void InstrumentView_MouseWheel(object sender, MouseEventArgs e)
+	private void instrumentView_MouseWheel(object sender, MouseEventArgs e)
 	{
-		if (!this.clickThrough)
+		if (!this.lockState)
 		{
 			// With a standard wheel notch of 120 this adds 0.0075, the same step as the plus and
 			// minus keys.
@@ -165,7 +165,7 @@ public sealed class AvionicsPanelForm : Form
 	{
 		double delta = 0.0;
 		// Like wheel zooming, the keys change nothing while the instrument is locked.
-		if (this.clickThrough)
+		if (this.lockState)
 		{
 			return;
 		}
@@ -199,11 +199,11 @@ public sealed class AvionicsPanelForm : Form
 		IniFiles.WriteInstrumentIni("Location", "Screen", curScreenNumber.ToString());
 		IniFiles.WriteInstrumentIni("Location", "X", locX.ToString());
 		IniFiles.WriteInstrumentIni("Location", "Y", locY.ToString());
-		IniFiles.WriteInstrumentIni("Location", "Lock", clickTrough.Checked.ToString());
+		IniFiles.WriteInstrumentIni("Location", "Lock", menuLock.Checked.ToString());
 		IniFiles.WriteInstrumentIni("Size", "Zoom", zoomLevel.ToString());
 	}
 
-	private void updateLabel()
+	private void loadSettings()
 	{
 		if (IniFiles.ReadInstrumentIni("Location", "X") != null)
 		{
@@ -236,13 +236,13 @@ public sealed class AvionicsPanelForm : Form
 			{
 				// A lock set in the instrument settings always wins over an unlocked value saved
 				// in the file.
-				clickThrough = Boolean.Parse(IniFiles.ReadInstrumentIni("Location", "Lock")) || InstrumentSettings.lockInstrument;
+				lockState = Boolean.Parse(IniFiles.ReadInstrumentIni("Location", "Lock")) || InstrumentSettings.lockInstrument;
 			}
 			else
 			{
-				clickThrough = false;
+				lockState = false;
 			}
-			clickTrough.Checked = clickThrough;
+			menuLock.Checked = lockState;
 
 			if (IniFiles.ReadInstrumentIni("Size", "Zoom") != null)
 			{
@@ -269,9 +269,9 @@ public sealed class AvionicsPanelForm : Form
 		sliderD1 = instrumentView.Instrument.GetObject("switch2") as Slider;
 		sliderD2 = instrumentView.Instrument.GetObject("switch3") as Slider;
 		sliderD3 = instrumentView.Instrument.GetObject("switch4") as Slider;
-		sliderD10 = instrumentView.Instrument.GetObject("switch11") as Slider;
-		sliderD9 = instrumentView.Instrument.GetObject("switch10") as Slider;
-		sliderD8 = instrumentView.Instrument.GetObject("switch9") as Slider;
+		sliderIdent = instrumentView.Instrument.GetObject("switch11") as Slider;
+		sliderLight = instrumentView.Instrument.GetObject("switch10") as Slider;
+		sliderMode = instrumentView.Instrument.GetObject("switch9") as Slider;
 
 		// set handles to instrumented objects - indicator lights
 		lightD0 = instrumentView.Instrument.GetObject("ny") as Label;
@@ -289,19 +289,19 @@ public sealed class AvionicsPanelForm : Form
 		lightD12 = instrumentView.Instrument.GetObject("fltid") as Label;
 		lightD13 = instrumentView.Instrument.GetObject("c3") as Label;
 		plateBezel = instrumentView.Instrument.GetObject("B1c1") as Group;
-		gp_N1c1 = instrumentView.Instrument.GetObject("N1c1") as Group;
-		gp_N2c1 = instrumentView.Instrument.GetObject("N2c1") as Group;
+		nightLightingGroup = instrumentView.Instrument.GetObject("N1c1") as Group;
+		nvgLightingGroup = instrumentView.Instrument.GetObject("N2c1") as Group;
 
 		// Both night-lighting overlays start hidden; the timer shows one of them once it is dark.
-		gp_N1c1.Visible = false;
-		gp_N2c1.Visible = false;
-		// setState runs before updateLabel, so the bezel visibility is in place before the form is
-		// sized and placed.
-		setState();
+		nightLightingGroup.Visible = false;
+		nvgLightingGroup.Visible = false;
+		// applyBezelSetting runs before loadSettings, so the bezel visibility is in place before the
+		// form is sized and placed.
+		applyBezelSetting();
 
-		updateLabel();
+		loadSettings();
 
-		setLight();
+		initializeMemoryMaps();
 
 		if (InstrumentSettings.lockInstrument)
 		{
@@ -312,15 +312,15 @@ public sealed class AvionicsPanelForm : Form
 		timer1.Enabled = true;
 		// Starting unpowered hides the digits and keeps every button from sending until the first
 		// tick reads avionics power.
-		setActiveLight(false);
+		setPowerState(false);
 	}
 
-	private void setState()
+	private void applyBezelSetting()
 	{
 		if (IniFiles.ReadInstrumentIni("state", "showBezel") != null)
 		{
-			((Element)plateBezel).Visible = Convert.ToBoolean(IniFiles.ReadInstrumentIni("state", "showBezel"));
-			if (!((Element)plateBezel).Visible)
+			plateBezel.Visible = Convert.ToBoolean(IniFiles.ReadInstrumentIni("state", "showBezel"));
+			if (!plateBezel.Visible)
 			{
 				menuBezel.Text = "Show Instrument Bezel";
 			}
@@ -334,8 +334,8 @@ public sealed class AvionicsPanelForm : Form
 		}
 		else
 		{
-			((Element)plateBezel).Visible = InstrumentSettings.showBezel;
-			if (((Element)plateBezel).Visible)
+			plateBezel.Visible = InstrumentSettings.showBezel;
+			if (plateBezel.Visible)
 			{
 				menuBezel.Text = "Hide Instrument Bezel";
 			}
@@ -348,7 +348,7 @@ public sealed class AvionicsPanelForm : Form
 		instrumentView.Instrument.Recalculate();
 	}
 
-	private void setLight()
+	private void initializeMemoryMaps()
 	{
 		MemoryMap.AcfSystemsData.openOrCreate();
 		MemoryMap.AcfSystemsData.initialize();
@@ -389,7 +389,7 @@ public sealed class AvionicsPanelForm : Form
 			}
 			if (e.Button == MouseButtons.Left)
 			{
-				if (clickThrough)
+				if (lockState)
 				{
 					Cursor.Current = Cursors.No;
 					return;
@@ -473,108 +473,108 @@ public sealed class AvionicsPanelForm : Form
 		Cursor = Cursors.Default;
 	}
 
-	private void clickTrough_Click(object sender, EventArgs e)
+	private void menuLock_Click(object sender, EventArgs e)
 	{
 		//write to file
-		IniFiles.WriteInstrumentIni("Location", "Lock", clickTrough.Checked.ToString());
-		clickThrough = clickTrough.Checked;
+		IniFiles.WriteInstrumentIni("Location", "Lock", menuLock.Checked.ToString());
+		lockState = menuLock.Checked;
 	}
 
-	private void updateOutput(string send)
+	private void showCode(string code)
 	{
 		// Shorter strings are left-padded with zeros, so a code of 42 shows as 0042. Lengths
 		// outside 1 to 4 change nothing, and a non-digit character makes Double.Parse throw.
-		if (send.Length == 4)
+		if (code.Length == 4)
 		{
-			sliderD0.Value = Double.Parse(send.Substring(0, 1));
-			sliderD1.Value = Double.Parse(send.Substring(1, 1));
-			sliderD2.Value = Double.Parse(send.Substring(2, 1));
-			sliderD3.Value = Double.Parse(send.Substring(3, 1));
+			sliderD0.Value = Double.Parse(code.Substring(0, 1));
+			sliderD1.Value = Double.Parse(code.Substring(1, 1));
+			sliderD2.Value = Double.Parse(code.Substring(2, 1));
+			sliderD3.Value = Double.Parse(code.Substring(3, 1));
 		}
-		else if (send.Length == 3)
+		else if (code.Length == 3)
 		{
 			sliderD0.Value = 0;
-			sliderD1.Value = Double.Parse(send.Substring(0, 1));
-			sliderD2.Value = Double.Parse(send.Substring(1, 1));
-			sliderD3.Value = Double.Parse(send.Substring(2, 1));
+			sliderD1.Value = Double.Parse(code.Substring(0, 1));
+			sliderD2.Value = Double.Parse(code.Substring(1, 1));
+			sliderD3.Value = Double.Parse(code.Substring(2, 1));
 		}
-		else if (send.Length == 2)
+		else if (code.Length == 2)
 		{
 			sliderD0.Value = 0;
 			sliderD1.Value = 0;
-			sliderD2.Value = Double.Parse(send.Substring(0, 1));
-			sliderD3.Value = Double.Parse(send.Substring(1, 1));
+			sliderD2.Value = Double.Parse(code.Substring(0, 1));
+			sliderD3.Value = Double.Parse(code.Substring(1, 1));
 		}
-		else if (send.Length == 1)
+		else if (code.Length == 1)
 		{
 			sliderD0.Value = 0;
 			sliderD1.Value = 0;
 			sliderD2.Value = 0;
-			sliderD3.Value = Double.Parse(send.Substring(0, 1));
+			sliderD3.Value = Double.Parse(code.Substring(0, 1));
 		}
 	}
 
 	private void transmit()
 	{
-		if (device)
+		if (isPowered)
 		{
 			// The message is built from the four slider values; it assumes each holds a single
 			// whole digit, since a value such as 1.5 would add extra characters to the command.
-			string xx = sliderD0.Value.ToString();
-			xx = xx + sliderD1.Value.ToString();
-			xx = xx + sliderD2.Value.ToString();
-			xx = xx + sliderD3.Value.ToString();
-			InstrumentLink.transmit("xpndr " + xx);
+			string code = sliderD0.Value.ToString();
+			code = code + sliderD1.Value.ToString();
+			code = code + sliderD2.Value.ToString();
+			code = code + sliderD3.Value.ToString();
+			InstrumentLink.transmit("xpndr " + code);
 		}
 	}
 
 	private void setDigit(double setting)
 	{
-		activeVal = true;
-		activeCount++;
-		// activeCount walks the four code digits left to right and wraps, so eight presses fill
+		pressingButton = true;
+		digitIndex++;
+		// digitIndex walks the four code digits left to right and wraps, so eight presses fill
 		// the code twice. For example, after 1, 2 and 3 the next press writes the fourth digit,
 		// and a fifth press goes back to the first.
-		if (activeCount > 4)
-			activeCount = 1;
+		if (digitIndex > 4)
+			digitIndex = 1;
 
-		if (activeCount == 1)
+		if (digitIndex == 1)
 			sliderD0.Value = setting;
-		if (activeCount == 2)
+		if (digitIndex == 2)
 			sliderD1.Value = setting;
-		if (activeCount == 3)
+		if (digitIndex == 3)
 			sliderD2.Value = setting;
-		if (activeCount == 4)
+		if (digitIndex == 4)
 			sliderD3.Value = setting;
 
 		transmit();
 		// The 250 ms pause runs on the UI thread, so the form and the timer both stall; it widens
-		// the window in which activeVal holds off the timer's overwrite of the sliders.
+		// the window in which pressingButton holds off the timer's overwrite of the sliders.
 		System.Threading.Thread.Sleep(250);
-		activeVal = false;
+		pressingButton = false;
 	}
 
 	private void transmitButton(string btn)
 	{
-		if (device)
+		if (isPowered)
 		{
 			if (btn == "1")
 			{
-				activeVal = true;
+				pressingButton = true;
 				if (IniFiles.ReadInstrumentIni("Visual", "Code") != null)
 				{
-					updateOutput(IniFiles.ReadInstrumentIni("Visual", "Code"));
+					showCode(IniFiles.ReadInstrumentIni("Visual", "Code"));
 				}
 				else
 				{
-					updateOutput("1200");
+					showCode("1200");
 				}
 				transmit();
 				System.Threading.Thread.Sleep(250);
-				activeVal = false;
-				// Resetting activeCount makes the next digit press start again at the leftmost
+				pressingButton = false;
+				// Resetting digitIndex makes the next digit press start again at the leftmost
 				// digit of the code just loaded.
-				activeCount = 0;
+				digitIndex = 0;
 			}
 			else if (btn == "2")
 			{
@@ -637,16 +637,16 @@ public sealed class AvionicsPanelForm : Form
 		setZoom(zoomLevel);
 	}
 
-	private void clickTrough_CheckedChanged(object sender, EventArgs e)
+	private void menuLock_CheckedChanged(object sender, EventArgs e)
 	{
 		// Reset Zoom is disabled while the instrument is locked, in the same way that wheel
 		// zooming is ignored.
-		menuResetZoom.Enabled = !clickTrough.Checked;
+		menuResetZoom.Enabled = !menuLock.Checked;
 	}
 
 	private void timer1_Tick(object sender, EventArgs e)
 	{
-		string[] control1 = {
+		string[] panelButtons = {
 			"190", "191", "193", "194", "196", "197", "199", "200",
 			"6", "1", "3", "2", "5", "4"
 		};
@@ -655,28 +655,28 @@ public sealed class AvionicsPanelForm : Form
 		{
 			MemoryMap.EnviroData.read();
 			// The digit, mode and button readouts are overwritten from shared memory only while
-			// the device is powered and no local change is in flight; activeVal keeps a
+			// the device is powered and no local change is in flight; pressingButton keeps a
 			// just-entered code from being replaced by the simulator's older value before it
 			// echoes back.
 			MemoryMap.AcfSystemsData.read();
 			MemoryMap.RadioData.read();
 
-			if (device && !activeVal)
+			if (isPowered && !pressingButton)
 			{
 				//display setting values
-				sliderD10.Value = RadioData.data.XIDNT;
-				sliderD9.Value = RadioData.data.XLIGHT;
-				sliderD8.Value = RadioData.data.XPMODE;
-				updateOutput(RadioData.data.XPNDR.ToString());
+				sliderIdent.Value = RadioData.data.XIDNT;
+				sliderLight.Value = RadioData.data.XLIGHT;
+				sliderMode.Value = RadioData.data.XPMODE;
+				showCode(RadioData.data.XPNDR.ToString());
 			}
 
 			//show display when avionics power is on
-			setActiveLight((AcfSystemsData.data.AvionicsPowerOn > 0));
+			setPowerState((AcfSystemsData.data.AvionicsPowerOn > 0));
 
 			MemoryMap.ButtonData.getButtonPress();
 			// A press is consumed only when it belongs to this panel; presses for other codes are
 			// left in shared memory for other instruments to read.
-			if (control1.Contains(MemoryMap.ButtonData.data.ButtonPressed))
+			if (panelButtons.Contains(MemoryMap.ButtonData.data.ButtonPressed))
 			{
 				transmitButton(MemoryMap.ButtonData.data.ButtonPressed);
 				MemoryMap.ButtonData.removeButtonPress();
@@ -686,37 +686,37 @@ public sealed class AvionicsPanelForm : Form
 			//show instrument backlighting
 			if (InstrumentSettings.instrumentLighting == "Default")
 			{
-				gp_N1c1.Visible = (EnviroData.data.IsDark > 0 && InstrumentSettings.enableNightMode);
+				nightLightingGroup.Visible = (EnviroData.data.IsDark > 0 && InstrumentSettings.enableNightMode);
 			}
 			else if (InstrumentSettings.instrumentLighting == "NVG")
 			{
-				gp_N2c1.Visible = (EnviroData.data.IsDark > 0 && InstrumentSettings.enableNightMode);
+				nvgLightingGroup.Visible = (EnviroData.data.IsDark > 0 && InstrumentSettings.enableNightMode);
 			}
 		}
 		catch { }
 	}
 
-	private void setActiveLight(bool sActive)
+	private void setPowerState(bool powered)
 	{
-		if (sActive)
+		if (powered)
 		{
 			freqD0.Visible = true;
 			freqD1.Visible = true;
 			freqD2.Visible = true;
 			freqD3.Visible = true;
-			sliderD8.Visible = true;
+			sliderMode.Visible = true;
 		}
 		else
 		{
-			sliderD8.Visible = false;
+			sliderMode.Visible = false;
 			freqD0.Visible = false;
 			freqD1.Visible = false;
 			freqD2.Visible = false;
 			freqD3.Visible = false;
 		}
-		// device gates both the sending of commands and the display refresh, so nothing is sent
+		// isPowered gates both the sending of commands and the display refresh, so nothing is sent
 		// while avionics power is off.
-		device = sActive;
+		isPowered = powered;
 	}
 
 	private void menuExit_Click(object sender, EventArgs e)
@@ -736,11 +736,11 @@ public sealed class AvionicsPanelForm : Form
 		}
 		else
 		{
-			// With no saved choice, the state section is cleared so setState falls back to the
-			// instrument settings default.
+			// With no saved choice, the state section is cleared so applyBezelSetting falls back to
+			// the instrument settings default.
 			IniFiles.WriteInstrumentIni("state", null, null);
 		}
-		setState();
+		applyBezelSetting();
 	}
 
 	//change the cursor if hovering over a button
@@ -793,7 +793,7 @@ public sealed class AvionicsPanelForm : Form
 		this.instrumentView = new PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget();
 		this.Cmenu = new ContextMenuStrip(this.components);
 		this.menuAbout = new ToolStripMenuItem();
-		this.clickTrough = new ToolStripMenuItem();
+		this.menuLock = new ToolStripMenuItem();
 		this.menuBezel = new ToolStripMenuItem();
 		this.toolStripSeparator1 = new ToolStripSeparator();
 		this.menuResetZoom = new ToolStripMenuItem();
@@ -826,7 +826,7 @@ public sealed class AvionicsPanelForm : Form
 		this.Cmenu.Font = new System.Drawing.Font("Segoe UI", 9F);
 		this.Cmenu.Items.AddRange(new ToolStripItem[] {
 			this.menuAbout,
-			this.clickTrough,
+			this.menuLock,
 			this.menuBezel,
 			this.toolStripSeparator1,
 			this.menuResetZoom,
@@ -844,17 +844,17 @@ public sealed class AvionicsPanelForm : Form
 		this.menuAbout.ToolTipText = "About this instrument";
 		this.menuAbout.Click += new EventHandler(this.menuAbout_Click);
 		// 
-		// clickTrough
+		// menuLock
 		// 
-		this.clickTrough.CheckOnClick = true;
-		this.clickTrough.Image = (System.Drawing.Image)resources.GetObject("clickTrough.Image");
-		this.clickTrough.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-		this.clickTrough.Name = "clickTrough";
-		this.clickTrough.Size = new System.Drawing.Size(185, 22);
-		this.clickTrough.Text = "Lock Instrument";
-		this.clickTrough.ToolTipText = "Lock the instrument position and size";
-		this.clickTrough.CheckedChanged += new EventHandler(this.clickTrough_CheckedChanged);
-		this.clickTrough.Click += new EventHandler(this.clickTrough_Click);
+		this.menuLock.CheckOnClick = true;
+		this.menuLock.Image = (System.Drawing.Image)resources.GetObject("menuLock.Image");
+		this.menuLock.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+		this.menuLock.Name = "menuLock";
+		this.menuLock.Size = new System.Drawing.Size(185, 22);
+		this.menuLock.Text = "Lock Instrument";
+		this.menuLock.ToolTipText = "Lock the instrument position and size";
+		this.menuLock.CheckedChanged += new EventHandler(this.menuLock_CheckedChanged);
+		this.menuLock.Click += new EventHandler(this.menuLock_Click);
 		// 
 		// menuBezel
 		// 
