@@ -21,7 +21,7 @@ public sealed class InstrumentForm : Form
     [DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
     public static extern bool ReleaseCapture();
 
-    private double zoomIncrement = 1;
+    private double zoomScale = 1;
     private bool lockState = false;
 
     private PerpetuumSoft.Instrumentation.Model.Slider vlvADF;
@@ -39,23 +39,23 @@ public sealed class InstrumentForm : Form
     private bool isPowered = false;
     private bool pressingButton = false;
     private double knobMaximum = 0;
-    private double lastADFFrequencyValue = 0;
-    private double lastSTBYFrequencyValue = 0;
+    private double lastKeyPadPosition = 0;
+    private double lastHorizDialPosition = 0;
 
     private int currentRadio = 1;                                  // 1 for ADF1, 2 for ADF2
     private int knobPositions = 4;
     private bool spaceMode25 = true;
-    private string sm_isWPS = string.Empty;                        // simulator name, loaded from the memory map
+    private string simulatorName = string.Empty;                   // loaded from the memory map
 
     private IContainer components;
     private IndicatorWidget indyPanel;
     private Timer dataCheckTimer;
     private ContextMenuStrip mainMenu;
-    private ToolStripMenuItem setGaugeOption;
+    private ToolStripMenuItem aboutMenuOption;
     private ToolStripMenuItem lockMenuOption;
     private ToolStripMenuItem bezelMenuOption;
     private ToolStripSeparator toolStripSeparator1;
-    private ToolStripMenuItem zoomLabelMenu;
+    private ToolStripMenuItem resetZoomMenuOption;
     private ToolStripSeparator toolStripSeparator2;
     private ToolStripMenuItem exitMenuOption;
     #endregion
@@ -117,8 +117,8 @@ public sealed class InstrumentForm : Form
             // One standard wheel notch (Delta 120) gives 120 / 1000 / 16 = 0.0075, the same step
             // as the +/- keys. Zoom is ignored while the panel is locked.
             double zoomStep = e.Delta / 1000d / 16d;
-            zoomIncrement += zoomStep;
-            SetScale(zoomIncrement);
+            zoomScale += zoomStep;
+            SetScale(zoomScale);
             updateWindowDimensions();
         }
     }
@@ -143,10 +143,10 @@ public sealed class InstrumentForm : Form
         }
 
         // Updating variable
-        zoomIncrement += zoomStep;
+        zoomScale += zoomStep;
 
         // Updating Visual Control and Memory
-        SetScale(zoomIncrement);
+        SetScale(zoomScale);
         updateWindowDimensions();
     }
 
@@ -171,7 +171,7 @@ public sealed class InstrumentForm : Form
         Utility.IniFiles.WriteInstrumentIni("mainWindow", "lockState", lockMenuOption.Checked.ToString());
 
         // Updating zoom scale memory (scalePercentage)
-        Utility.IniFiles.WriteInstrumentIni("zoom", "zoomScale", zoomIncrement.ToString());
+        Utility.IniFiles.WriteInstrumentIni("zoom", "zoomScale", zoomScale.ToString());
     }
 
     private void loadSettings()
@@ -214,10 +214,10 @@ public sealed class InstrumentForm : Form
             lockMenuOption.Checked = lockState;
 
             if (Utility.IniFiles.ReadInstrumentIni("zoom", "zoomScale") != null)
-                zoomIncrement = double.Parse(Utility.IniFiles.ReadInstrumentIni("zoom", "zoomScale"));
+                zoomScale = double.Parse(Utility.IniFiles.ReadInstrumentIni("zoom", "zoomScale"));
         }
 
-        SetScale(zoomIncrement);
+        SetScale(zoomScale);
     }
 
     private void loadModelSpecificParameters()
@@ -307,31 +307,30 @@ public sealed class InstrumentForm : Form
     {
         int integerPartInt;
         string mode;
-        // lastADFFrequencyValue holds the previous position of this keypad knob, not a frequency.
         double keypadPosition = this.vlvADFKeyPad.Value;
 
         mode = "UNCHANGED_DIRECTION";
         // The knob runs from 0 to knobMaximum and wraps, so jumps across the ends are checked
         // before the plain comparison. With 4 positions, 0 -> 4 is CCW and 4 -> 0 is CW, which a
         // plain comparison would read the other way round.
-        if (keypadPosition == this.knobMaximum && this.lastADFFrequencyValue == 0)   // special cases
+        if (keypadPosition == this.knobMaximum && this.lastKeyPadPosition == 0)   // special cases
         {
             mode = "CCW";
         }
-        else if (keypadPosition == 0 && this.lastADFFrequencyValue == this.knobMaximum)
+        else if (keypadPosition == 0 && this.lastKeyPadPosition == this.knobMaximum)
         {
             mode = "CW";
         }
-        else if (this.lastADFFrequencyValue > keypadPosition)
+        else if (this.lastKeyPadPosition > keypadPosition)
         {
             mode = "CCW";
         }
-        else if (this.lastADFFrequencyValue < keypadPosition)
+        else if (this.lastKeyPadPosition < keypadPosition)
         {
             mode = "CW";
         }
 
-        this.lastADFFrequencyValue = keypadPosition;   // continue with next round val tracking
+        this.lastKeyPadPosition = keypadPosition;   // continue with next round val tracking
 
         string standby = Convert.ToInt32(this.vlvADFSTBY.Value).ToString(StringLookup.Get(692568660));
         // The formatted standby value must have at least four characters. The first two are the
@@ -394,65 +393,63 @@ public sealed class InstrumentForm : Form
 
     private void vlvHorizDial_Change(object sender, EventArgs e)
     {
-        int integerInt;
+        int fractionalPartInt;
         string mode;
-        // lastSTBYFrequencyValue holds the previous position of this dial, not a frequency. The
-        // wrap detection matches vlvKeyPad_Change.
-        double drawnADFValue = this.vlvADFHorizDial.Value;
+        // The wrap detection matches vlvKeyPad_Change.
+        double dialPosition = this.vlvADFHorizDial.Value;
 
         mode = "UNCHANGED_DIRECTION";
-        if (drawnADFValue == this.knobMaximum && this.lastSTBYFrequencyValue == 0)   // special cases
+        if (dialPosition == this.knobMaximum && this.lastHorizDialPosition == 0)   // special cases
         {
             mode = "CCW";
         }
-        else if (drawnADFValue == 0 && this.lastSTBYFrequencyValue == this.knobMaximum)
+        else if (dialPosition == 0 && this.lastHorizDialPosition == this.knobMaximum)
         {
             mode = "CW";
         }
-        else if (this.lastSTBYFrequencyValue > drawnADFValue)
+        else if (this.lastHorizDialPosition > dialPosition)
         {
             mode = "CCW";
         }
-        else if (this.lastSTBYFrequencyValue < drawnADFValue)
+        else if (this.lastHorizDialPosition < dialPosition)
         {
             mode = "CW";
         }
 
-        this.lastSTBYFrequencyValue = drawnADFValue;   // continue with next round val tracking
+        this.lastHorizDialPosition = dialPosition;   // continue with next round val tracking
 
         string standby = Convert.ToInt32(this.vlvADFSTBY.Value).ToString(StringLookup.Get(692568660));
-        string integerString = standby.Substring(0, 2);
-        string fractionalString = standby.Substring(2, 2);
-        // Despite its name, integerInt holds the two fractional digits here.
-        integerInt = Convert.ToInt32(fractionalString);
+        string integerPartString = standby.Substring(0, 2);
+        string fractionalPartString = standby.Substring(2, 2);
+        fractionalPartInt = Convert.ToInt32(fractionalPartString);
 
         // The fractional part wraps within 00..99 with no carry into the integer part. For
         // example, 0999 stepped CW becomes 0900.
         if (mode == "CCW")
         {
-            if (integerInt > 0)
+            if (fractionalPartInt > 0)
             {
-                integerInt -= 1;
+                fractionalPartInt -= 1;
             }
-            else if (integerInt == 0)
+            else if (fractionalPartInt == 0)
             {
-                integerInt = 99;
+                fractionalPartInt = 99;
             }
         }
         else if (mode == "CW")
         {
-            if (integerInt < 99)
+            if (fractionalPartInt < 99)
             {
-                integerInt += 1;
+                fractionalPartInt += 1;
             }
-            else if (integerInt == 99)
+            else if (fractionalPartInt == 99)
             {
-                integerInt = 0;
+                fractionalPartInt = 0;
             }
         }
 
-        fractionalString = integerInt.ToString("D2");
-        this.vlvADFSTBY.Value = double.Parse(integerString + fractionalString);
+        fractionalPartString = fractionalPartInt.ToString("D2");
+        this.vlvADFSTBY.Value = double.Parse(integerPartString + fractionalPartString);
     }
 
     private void updateSettings()
@@ -549,11 +546,11 @@ public sealed class InstrumentForm : Form
         {
             if (this.currentRadio == 1)
             {
-                switchButton_Click("ADF_XFER");
+                buttonHandler("ADF_XFER");
             }
             else if (this.currentRadio == 2)
             {
-                switchButton_Click("ADF_SELECT");
+                buttonHandler("ADF_SELECT");
             }
         }
     }
@@ -565,20 +562,20 @@ public sealed class InstrumentForm : Form
         updateWindowDimensions();
     }
 
-    private void transparentMouseUpHandler(object sender, MouseEventArgs e)
+    private void mouseUpHandler(object sender, MouseEventArgs e)
     {
         // On release, a knob that was enlarged is shrunk back and the standby value is sent once,
         // not on every detent during the drag.
         if (this.joiADFFrequencyKnob.Radius != 125)
         {
             this.joiADFFrequencyKnob.Radius = this.joiADFFrequencyKnob.Radius / 1.3;
-            keyPad();
+            transmitStandby();
             this.pressingButton = false;
         }
         if (this.joiADFStandbyFrequencyKnob.Radius != 87.5)
         {
             this.joiADFStandbyFrequencyKnob.Radius = this.joiADFStandbyFrequencyKnob.Radius / 1.3;
-            keyPad();
+            transmitStandby();
             this.pressingButton = false;
         }
         this.Cursor = Cursors.Default;
@@ -593,7 +590,7 @@ public sealed class InstrumentForm : Form
         lockState = lockMenuOption.Checked;
     }
 
-    private void switchButton_Click(string signalSource = "UNKNOWN")
+    private void buttonHandler(string signalSource = "UNKNOWN")
     {
         string standby = (Convert.ToInt32(this.vlvADFSTBY.Value)).ToString(StringLookup.Get(692568660));
         string integerPartString = standby.Substring(0, 2);
@@ -604,8 +601,8 @@ public sealed class InstrumentForm : Form
         // Without avionics power, nothing changes and nothing is sent.
         if (this.isPowered == true)
         {
-            // A swap exchanges active and standby, then both new values are sent. The final keyPad
-            // below sends the standby value a second time.
+            // A swap exchanges active and standby, then both new values are sent. The final
+            // transmitStandby below sends the standby value a second time.
             if (signalSource == "ADF_XFER" && this.currentRadio == 1)
             {
                 this.pressingButton = true;
@@ -616,8 +613,8 @@ public sealed class InstrumentForm : Form
                 this.vlvADF.Value = this.vlvADFSTBY.Value;
                 this.vlvADFSTBY.Value = oldADFValue;
 
-                vlvAdjust();
-                keyPad();
+                transmitActive();
+                transmitStandby();
                 Thread.Sleep(50);
                 this.pressingButton = false;
             }
@@ -630,8 +627,8 @@ public sealed class InstrumentForm : Form
                 this.vlvADF.Value = this.vlvADFSTBY.Value;
                 this.vlvADFSTBY.Value = oldADFValue;
 
-                vlvAdjust();
-                keyPad();
+                transmitActive();
+                transmitStandby();
                 Thread.Sleep(50);
                 this.pressingButton = false;
             }
@@ -715,14 +712,14 @@ public sealed class InstrumentForm : Form
             }
             // This runs for every signal while powered, including ones that matched no branch, so
             // the current standby value is sent anyway.
-            keyPad();
+            transmitStandby();
         }
     }
 
     private void resetZoomMenuOption_Click(object sender, EventArgs e)
     {
-        zoomIncrement = 1;
-        SetScale(zoomIncrement);
+        zoomScale = 1;
+        SetScale(zoomScale);
     }
 
     private void dataCheckTimer_Tick(object sender, EventArgs e)
@@ -738,7 +735,7 @@ public sealed class InstrumentForm : Form
             MemoryMap.RadioData.read();
             MemoryMap.MiscData.read();
 
-            sm_isWPS = MemoryMap.MiscData.data.Simulator;
+            simulatorName = MemoryMap.MiscData.data.Simulator;
 
             // The display follows shared memory only while powered and while no knob or swap is in
             // progress, so a value being tuned is not replaced mid-drag.
@@ -746,12 +743,12 @@ public sealed class InstrumentForm : Form
             {
                 if (this.currentRadio == 1)
                 {
-                    if (sm_isWPS == "WT" || sm_isWPS == "FSS")
+                    if (simulatorName == "WT" || simulatorName == "FSS")
                     {
                         this.vlvADF.Value = MemoryMap.RadioData.data.ADF1;
                         this.vlvADFSTBY.Value = MemoryMap.RadioData.data.ADF1STBY;
                     }
-                    else if (sm_isWPS == "WPS")
+                    else if (simulatorName == "WPS")
                     {
                         // For WPS, the shared-memory value is divided by ten. For example, 3500 is
                         // shown as 350.0.
@@ -766,12 +763,12 @@ public sealed class InstrumentForm : Form
                 }
                 else if (this.currentRadio == 2)
                 {
-                    if (sm_isWPS == "WT" || sm_isWPS == "FSS")
+                    if (simulatorName == "WT" || simulatorName == "FSS")
                     {
                         this.vlvADF.Value = MemoryMap.RadioData.data.ADF2;
                         this.vlvADFSTBY.Value = MemoryMap.RadioData.data.ADF2STBY;
                     }
-                    else if (sm_isWPS == "WPS")
+                    else if (simulatorName == "WPS")
                     {
                         this.vlvADF.Value = MemoryMap.RadioData.data.ADF2 / 10.0;
                         this.vlvADFSTBY.Value = MemoryMap.RadioData.data.ADF2STBY / 10.0;
@@ -791,7 +788,7 @@ public sealed class InstrumentForm : Form
             MemoryMap.ButtonData.getButtonPress();
             if (radioButtons.Contains(MemoryMap.ButtonData.data.ButtonPressed))
             {
-                switchButton_Click(MemoryMap.ButtonData.data.ButtonPressed);
+                buttonHandler(MemoryMap.ButtonData.data.ButtonPressed);
                 // The press is removed only after it has been handled, so each press is acted on
                 // once.
                 MemoryMap.ButtonData.removeButtonPress();
@@ -825,13 +822,13 @@ public sealed class InstrumentForm : Form
     }
 
     // Standby frequency
-    private void keyPad()
+    private void transmitStandby()
     {
         // The standby value is passed on only with power. The number format depends on whether the
         // simulator is WPS, and any radio other than 1 is treated as ADF2.
         if (this.isPowered == true)
         {
-            string valueFormat = (this.sm_isWPS == "WPS") ? StringLookup.Get(692569149) : StringLookup.Get(692569125);
+            string valueFormat = (this.simulatorName == "WPS") ? StringLookup.Get(692569149) : StringLookup.Get(692569125);
 
             if (this.currentRadio == 1)
             {
@@ -845,12 +842,12 @@ public sealed class InstrumentForm : Form
     }
 
     // Active frequency
-    private void vlvAdjust()
+    private void transmitActive()
     {
-        // Same rules as keyPad, but for the active frequency.
+        // Same rules as transmitStandby, but for the active frequency.
         if (this.isPowered == true)
         {
-            string valueFormat = (this.sm_isWPS == "WPS") ? StringLookup.Get(692569149) : StringLookup.Get(692569125);
+            string valueFormat = (this.simulatorName == "WPS") ? StringLookup.Get(692569149) : StringLookup.Get(692569125);
 
             if (this.currentRadio == 1)
             {
@@ -905,7 +902,7 @@ public sealed class InstrumentForm : Form
         this.Cursor = Cursors.Default;
     }
 
-    private void mainMenuOption_Click(object sender, EventArgs e)
+    private void aboutMenuOption_Click(object sender, EventArgs e)
     {
         AboutForm aboutOption = new AboutForm();
         aboutOption.ShowDialog();
@@ -929,11 +926,11 @@ public sealed class InstrumentForm : Form
         ComponentResourceManager resources = new ComponentResourceManager(typeof(InstrumentForm));
         this.indyPanel = new IndicatorWidget();
         this.mainMenu = new ContextMenuStrip(this.components);
-        this.setGaugeOption = new ToolStripMenuItem();
+        this.aboutMenuOption = new ToolStripMenuItem();
         this.lockMenuOption = new ToolStripMenuItem();
         this.bezelMenuOption = new ToolStripMenuItem();
         this.toolStripSeparator1 = new ToolStripSeparator();
-        this.zoomLabelMenu = new ToolStripMenuItem();
+        this.resetZoomMenuOption = new ToolStripMenuItem();
         this.toolStripSeparator2 = new ToolStripSeparator();
         this.exitMenuOption = new ToolStripMenuItem();
         this.dataCheckTimer = new Timer(this.components);
@@ -956,30 +953,30 @@ public sealed class InstrumentForm : Form
         this.indyPanel.KeyDown += new KeyEventHandler(this.zoomKeyPressHandler);
         this.indyPanel.MouseDown += new MouseEventHandler(this.clickHandler);
         this.indyPanel.MouseMove += new MouseEventHandler(this.mouseMoveHandler);
-        this.indyPanel.MouseUp += new MouseEventHandler(this.transparentMouseUpHandler);
+        this.indyPanel.MouseUp += new MouseEventHandler(this.mouseUpHandler);
         //
         // mainMenu
         //
         this.mainMenu.Font = new Font(StringLookup.Get(692569172), 9F);
         this.mainMenu.Items.AddRange(new ToolStripItem[] {
-            this.setGaugeOption,
+            this.aboutMenuOption,
             this.lockMenuOption,
             this.bezelMenuOption,
             this.toolStripSeparator1,
-            this.zoomLabelMenu,
+            this.resetZoomMenuOption,
             this.toolStripSeparator2,
             this.exitMenuOption});
         this.mainMenu.Name = StringLookup.Get(692569253);
         this.mainMenu.Size = new Size(186, 126);
         //
-        // setGaugeOption
+        // aboutMenuOption
         //
-        this.setGaugeOption.Image = (Image)resources.GetObject(StringLookup.Get(692569277));
-        this.setGaugeOption.Name = StringLookup.Get(692569240);
-        this.setGaugeOption.Size = new Size(185, 22);
-        this.setGaugeOption.Text = StringLookup.Get(692568230);
-        this.setGaugeOption.ToolTipText = StringLookup.Get(692569329);
-        this.setGaugeOption.Click += new EventHandler(this.mainMenuOption_Click);
+        this.aboutMenuOption.Image = (Image)resources.GetObject(StringLookup.Get(692569277));
+        this.aboutMenuOption.Name = StringLookup.Get(692569240);
+        this.aboutMenuOption.Size = new Size(185, 22);
+        this.aboutMenuOption.Text = StringLookup.Get(692568230);
+        this.aboutMenuOption.ToolTipText = StringLookup.Get(692569329);
+        this.aboutMenuOption.Click += new EventHandler(this.aboutMenuOption_Click);
         //
         // lockMenuOption
         //
@@ -1006,13 +1003,13 @@ public sealed class InstrumentForm : Form
         this.toolStripSeparator1.Name = StringLookup.Get(692570010);
         this.toolStripSeparator1.Size = new Size(182, 6);
         //
-        // zoomLabelMenu
+        // resetZoomMenuOption
         //
-        this.zoomLabelMenu.Image = (Image)resources.GetObject(StringLookup.Get(692570100));
-        this.zoomLabelMenu.Name = StringLookup.Get(692570062);
-        this.zoomLabelMenu.Size = new Size(185, 22);
-        this.zoomLabelMenu.Text = StringLookup.Get(692569634);
-        this.zoomLabelMenu.Click += new EventHandler(this.resetZoomMenuOption_Click);
+        this.resetZoomMenuOption.Image = (Image)resources.GetObject(StringLookup.Get(692570100));
+        this.resetZoomMenuOption.Name = StringLookup.Get(692570062);
+        this.resetZoomMenuOption.Size = new Size(185, 22);
+        this.resetZoomMenuOption.Text = StringLookup.Get(692569634);
+        this.resetZoomMenuOption.Click += new EventHandler(this.resetZoomMenuOption_Click);
         //
         // toolStripSeparator2
         //

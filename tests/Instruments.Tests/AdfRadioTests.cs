@@ -70,7 +70,7 @@ namespace Instruments.Tests
 
 			Power(form, false);
 			Assert.True(lamp.Visible);
-			Call(form, "switchButton_Click", "ADF_XFER");
+			Call(form, "buttonHandler", "ADF_XFER");
 			Assert.Empty(Sent());
 			Assert.Equal(new[] { 350d, 400d }, Shown(form));
 		}
@@ -80,7 +80,7 @@ namespace Instruments.Tests
 		{
 			InstrumentForm form = OpenPanel(true);
 			Tick(form, "dataCheckTimer_Tick");
-			Call(form, "switchButton_Click", "ADF_XFER");
+			Call(form, "buttonHandler", "ADF_XFER");
 			Assert.Equal(new[] { 400d, 350d }, Shown(form));
 			Assert.Equal(new[] { "sEE UHF_ADF1 ", "sEE UHF_ADF1STBY ", "sEE UHF_ADF1STBY " }, Sent().Select(t => t.Substring(0, t.LastIndexOf(' ') + 1)));
 		}
