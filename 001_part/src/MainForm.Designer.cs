@@ -30,12 +30,12 @@ partial class MainForm
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
         this.AW = new PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget();
         this.menuInstrument = new System.Windows.Forms.ContextMenuStrip(this.components);
-        this.launchInstructionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.editSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.lockPosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.showBezelToolStrip = new System.Windows.Forms.ToolStripMenuItem();
         this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-        this.mToggleRestoreScaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.s3d2ToolStripSep = new System.Windows.Forms.ToolStripSeparator();
+        this.restoreScaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
         this.closeInstrumentToolStrip = new System.Windows.Forms.ToolStripMenuItem();
         this.Timer1 = new System.Windows.Forms.Timer(this.components);
         this.menuInstrument.SuspendLayout();
@@ -57,31 +57,31 @@ partial class MainForm
         this.AW.TabIndex = 2;
         this.AW.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AW_KeyDown);
         this.AW.MouseDown += new System.Windows.Forms.MouseEventHandler(this.AW_MouseDown);
-        this.AW.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Annunciator_MouseDown);
+        this.AW.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Annunciator_MouseMove);
         this.AW.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Annunciator_MouseUp);
         // 
         // menuInstrument
         // 
         this.menuInstrument.Font = new System.Drawing.Font(StringLookup.Get(-396755577), 9F);
         this.menuInstrument.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-        this.launchInstructionsToolStripMenuItem,
+        this.editSetupToolStripMenuItem,
         this.lockPosToolStripMenuItem,
         this.showBezelToolStrip,
         this.toolStripSeparator3,
-        this.mToggleRestoreScaleToolStripMenuItem,
-        this.s3d2ToolStripSep,
+        this.restoreScaleToolStripMenuItem,
+        this.toolStripSeparator4,
         this.closeInstrumentToolStrip});
         this.menuInstrument.Name = StringLookup.Get(-396755562);
         this.menuInstrument.Size = new System.Drawing.Size(186, 126);
         // 
-        // launchInstructionsToolStripMenuItem
+        // editSetupToolStripMenuItem
         // 
-        this.launchInstructionsToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringLookup.Get(-396755538))));
-        this.launchInstructionsToolStripMenuItem.Name = StringLookup.Get(-396755509);
-        this.launchInstructionsToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
-        this.launchInstructionsToolStripMenuItem.Text = StringLookup.Get(-396755486);
-        this.launchInstructionsToolStripMenuItem.ToolTipText = StringLookup.Get(-396755464);
-        this.launchInstructionsToolStripMenuItem.Click += new System.EventHandler(this.editSetupToolStripMenuItem_Click);
+        this.editSetupToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringLookup.Get(-396755538))));
+        this.editSetupToolStripMenuItem.Name = StringLookup.Get(-396755509);
+        this.editSetupToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+        this.editSetupToolStripMenuItem.Text = StringLookup.Get(-396755486);
+        this.editSetupToolStripMenuItem.ToolTipText = StringLookup.Get(-396755464);
+        this.editSetupToolStripMenuItem.Click += new System.EventHandler(this.editSetupToolStripMenuItem_Click);
         // 
         // lockPosToolStripMenuItem
         // 
@@ -92,8 +92,8 @@ partial class MainForm
         this.lockPosToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
         this.lockPosToolStripMenuItem.Text = StringLookup.Get(-396755883);
         this.lockPosToolStripMenuItem.ToolTipText = StringLookup.Get(-396755855);
-        this.lockPosToolStripMenuItem.CheckedChanged += new System.EventHandler(this.lockPosToolStripMenuItem_Click);
-        this.lockPosToolStripMenuItem.Click += new System.EventHandler(this.lockPosCheckToggle);
+        this.lockPosToolStripMenuItem.CheckedChanged += new System.EventHandler(this.lockPosToolStripMenuItem_CheckedChanged);
+        this.lockPosToolStripMenuItem.Click += new System.EventHandler(this.lockPosToolStripMenuItem_Click);
         // 
         // showBezelToolStrip
         // 
@@ -109,18 +109,18 @@ partial class MainForm
         this.toolStripSeparator3.Name = StringLookup.Get(-396755737);
         this.toolStripSeparator3.Size = new System.Drawing.Size(182, 6);
         // 
-        // mToggleRestoreScaleToolStripMenuItem
+        // restoreScaleToolStripMenuItem
         // 
-        this.mToggleRestoreScaleToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringLookup.Get(-396755715))));
-        this.mToggleRestoreScaleToolStripMenuItem.Name = StringLookup.Get(-396770533);
-        this.mToggleRestoreScaleToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
-        this.mToggleRestoreScaleToolStripMenuItem.Text = StringLookup.Get(-396770513);
-        this.mToggleRestoreScaleToolStripMenuItem.Click += new System.EventHandler(this.restoreDefSizeToolStripMenuItem_Click);
+        this.restoreScaleToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringLookup.Get(-396755715))));
+        this.restoreScaleToolStripMenuItem.Name = StringLookup.Get(-396770533);
+        this.restoreScaleToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+        this.restoreScaleToolStripMenuItem.Text = StringLookup.Get(-396770513);
+        this.restoreScaleToolStripMenuItem.Click += new System.EventHandler(this.restoreScaleToolStripMenuItem_Click);
         // 
-        // s3d2ToolStripSep
+        // toolStripSeparator4
         // 
-        this.s3d2ToolStripSep.Name = StringLookup.Get(-396770500);
-        this.s3d2ToolStripSep.Size = new System.Drawing.Size(182, 6);
+        this.toolStripSeparator4.Name = StringLookup.Get(-396770500);
+        this.toolStripSeparator4.Size = new System.Drawing.Size(182, 6);
         // 
         // closeInstrumentToolStrip
         // 
@@ -129,7 +129,7 @@ partial class MainForm
         this.closeInstrumentToolStrip.Size = new System.Drawing.Size(185, 22);
         this.closeInstrumentToolStrip.Text = StringLookup.Get(-396770435);
         this.closeInstrumentToolStrip.ToolTipText = StringLookup.Get(-396770424);
-        this.closeInstrumentToolStrip.Click += new System.EventHandler(this.idExit_Front);
+        this.closeInstrumentToolStrip.Click += new System.EventHandler(this.closeInstrumentToolStrip_Click);
         // 
         // Timer1
         // 
@@ -168,12 +168,12 @@ partial class MainForm
 
     private PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget AW;
     private System.Windows.Forms.ContextMenuStrip menuInstrument;
-    private System.Windows.Forms.ToolStripMenuItem launchInstructionsToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem editSetupToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem lockPosToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem showBezelToolStrip;
     private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-    private System.Windows.Forms.ToolStripMenuItem mToggleRestoreScaleToolStripMenuItem;
-    private System.Windows.Forms.ToolStripSeparator s3d2ToolStripSep;
+    private System.Windows.Forms.ToolStripMenuItem restoreScaleToolStripMenuItem;
+    private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
     private System.Windows.Forms.ToolStripMenuItem closeInstrumentToolStrip;
     private System.Windows.Forms.Timer Timer1;
 

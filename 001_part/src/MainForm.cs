@@ -30,13 +30,13 @@ public sealed partial class MainForm : Form
 	private static readonly string ScaleValStr = StringLookup.Get(-396757142);
 	private static readonly string VisibilityMinStr = StringLookup.Get(-396762355);
 	private static readonly string SetupStr = StringLookup.Get(-396756296);
-	private static readonly string SetupStrAlt = StringLookup.Get(-396756276);
+	private static readonly string BezelKeyStr = StringLookup.Get(-396756276);
 	private static readonly string showBezelStr = StringLookup.Get(-396756258);
 	private static readonly string hideBezelStr = StringLookup.Get(-396756230);
 	private static readonly string StandardStr = StringLookup.Get(-396755673);
 	private static readonly string BackLightStr = StringLookup.Get(-396755667);
 
-	private PerpetuumSoft.Instrumentation.Model.Rectangle objBezel_Transparent;
+	private PerpetuumSoft.Instrumentation.Model.Rectangle obj51;
 	private PerpetuumSoft.Instrumentation.Model.Rectangle obj52;
 	private PerpetuumSoft.Instrumentation.Model.Rectangle obj53;
 	private PerpetuumSoft.Instrumentation.Model.Rectangle obj54;
@@ -90,7 +90,7 @@ public sealed partial class MainForm : Form
 	private PerpetuumSoft.Instrumentation.Model.Group bk117GroupNight;
 	private PerpetuumSoft.Instrumentation.Model.Group bk117GroupPower;
 	/// <summary>
-	/// Gates ShowAll. SwitchOff sets and clears it each tick.
+	/// Gates ShowAll. SetPower sets and clears it each tick.
 	/// </summary>
 	private bool bk117AllOn;
 	private double fuelExcessVal;
@@ -101,7 +101,7 @@ public sealed partial class MainForm : Form
 	/// With the default window [1, 2), a light is on for a value of 1 until the ini supplies its
 	/// own range.
 	/// </summary>
-	private double objBezel_TransparentMinVal = 1d;
+	private double obj51MinVal = 1d;
 	private double obj52MinVal = 1d;
 	private double obj53MinVal = 1d;
 	private double obj54MinVal = 1d;
@@ -155,7 +155,7 @@ public sealed partial class MainForm : Form
 	/// <summary>
 	/// Upper bounds are exclusive: a value equal to max switches the light off.
 	/// </summary>
-	private double objBezel_TransparentMaxVal = 2d;
+	private double obj51MaxVal = 2d;
 	private double obj52MaxVal = 2d;
 	private double obj53MaxVal = 2d;
 	private double obj54MaxVal = 2d;
@@ -213,7 +213,7 @@ public sealed partial class MainForm : Form
 	/// <summary>
 	/// Each fuel split half is capped at this value. It is not read from the ini.
 	/// </summary>
-	private double fuelMinVal = 40d;
+	private double fuelSplitMaxVal = 40d;
 
 	public MainForm()
 	{
@@ -231,7 +231,7 @@ public sealed partial class MainForm : Form
 			// thresholds.
 			ApplicationSettings.iniPathInstrument = ApplicationSettings.dataFilePath + StringLookup.Get(-396758840) + InstrumentSettings.panelName + StringLookup.Get(-396758822) + InstrumentSettings.instrumentNumber + StringLookup.Get(-396758793);
 			closeInstrumentToolStrip.Visible = false;
-			s3d2ToolStripSep.Visible = false;
+			toolStripSeparator4.Visible = false;
 			if (InstrumentSettings.lockInstrument == true)
 			{
 				// The constructor clears the old-style ContextMenu property; the load handler
@@ -418,7 +418,7 @@ public sealed partial class MainForm : Form
 	{
 		if (Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396762338)) != null)
 		{
-			objBezel_TransparentMinVal = double.Parse(Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396762338)));
+			obj51MinVal = double.Parse(Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396762338)));
 		}
 
 		if (Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396762327)) != null)
@@ -668,7 +668,7 @@ public sealed partial class MainForm : Form
 
 		if (Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396763087)) != null)
 		{
-			objBezel_TransparentMaxVal = double.Parse(Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396763087)));
+			obj51MaxVal = double.Parse(Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396763087)));
 		}
 
 		if (Utility.IniFiles.ReadInstrumentIni(VisibilityMinStr, StringLookup.Get(-396763071)) != null)
@@ -932,7 +932,7 @@ public sealed partial class MainForm : Form
 	{
 		// "as" yields null when the model has no object of that name or type. Any later Visible
 		// assignment on that field would then throw.
-		objBezel_Transparent = AW.Instrument.GetObject(StringLookup.Get(-396757126)) as PerpetuumSoft.Instrumentation.Model.Rectangle;
+		obj51 = AW.Instrument.GetObject(StringLookup.Get(-396757126)) as PerpetuumSoft.Instrumentation.Model.Rectangle;
 		obj52 = AW.Instrument.GetObject(StringLookup.Get(-396757102)) as PerpetuumSoft.Instrumentation.Model.Rectangle;
 		obj53 = AW.Instrument.GetObject(StringLookup.Get(-396757077)) as PerpetuumSoft.Instrumentation.Model.Rectangle;
 		obj54 = AW.Instrument.GetObject(StringLookup.Get(-396757049)) as PerpetuumSoft.Instrumentation.Model.Rectangle;
@@ -1015,11 +1015,11 @@ public sealed partial class MainForm : Form
 	/// </summary>
 	private void ApplyBezelSetting()
 	{
-		if (IniFiles.ReadInstrumentIni(SetupStr, SetupStrAlt) != null)
+		if (IniFiles.ReadInstrumentIni(SetupStr, BezelKeyStr) != null)
 		{
 			// Convert.ToBoolean accepts only "True"/"False" text in any case. Any other stored
 			// value throws a FormatException out of this method.
-			objBezel.Visible = Convert.ToBoolean(IniFiles.ReadInstrumentIni(SetupStr, SetupStrAlt));
+			objBezel.Visible = Convert.ToBoolean(IniFiles.ReadInstrumentIni(SetupStr, BezelKeyStr));
 
 			if (objBezel.Visible == false)
 			{
@@ -1057,11 +1057,11 @@ public sealed partial class MainForm : Form
 		// current label offers. A click from the override state lands in the last branch.
 		if (showBezelToolStrip.Checked && showBezelToolStrip.Text == showBezelStr)
 		{
-			IniFiles.WriteInstrumentIni(SetupStr, SetupStrAlt, true.ToString());
+			IniFiles.WriteInstrumentIni(SetupStr, BezelKeyStr, true.ToString());
 		}
 		else if (showBezelToolStrip.Checked && showBezelToolStrip.Text == hideBezelStr)
 		{
-			IniFiles.WriteInstrumentIni(SetupStr, SetupStrAlt, false.ToString());
+			IniFiles.WriteInstrumentIni(SetupStr, BezelKeyStr, false.ToString());
 		}
 		else
 		{
@@ -1133,7 +1133,7 @@ public sealed partial class MainForm : Form
 	/// first, so the lit lights are shown; then the UI thread is blocked for the 1000 ms sleep, so
 	/// no ticks or input happen.
 	/// </summary>
-	private void BtnReset(string pressedStr)
+	private void DeckTest(string pressedStr)
 	{
 		if (pressedStr == "DECKTEST_7A")
 		{
@@ -1145,22 +1145,22 @@ public sealed partial class MainForm : Form
 	}
 
 	/// <summary>
-	/// Splits the total fuel into two halves, each capped at fuelMinVal, with anything above twice
-	/// fuelMinVal held as excess. With fuelMinVal 40: a total of 100 gives excess 20, split 40 and
-	/// negative split -40; a total of 60 gives excess 0, split 30 and -30; a total of 0 gives all
-	/// zeros.
+	/// Splits the total fuel into two halves, each capped at fuelSplitMaxVal, with anything above
+	/// twice fuelSplitMaxVal held as excess. With fuelSplitMaxVal 40: a total of 100 gives excess 20,
+	/// split 40 and negative split -40; a total of 60 gives excess 0, split 30 and -30; a total of 0
+	/// gives all zeros.
 	/// </summary>
 	private void FuelProcessor(double curValRef)
 	{
-		if (curValRef >= fuelMinVal * 2.0)
+		if (curValRef >= fuelSplitMaxVal * 2.0)
 		{
-			// Only the part above twice fuelMinVal counts as excess; below that the excess is
+			// Only the part above twice fuelSplitMaxVal counts as excess; below that the excess is
 			// zero.
-			fuelExcessVal = curValRef - fuelMinVal * 2.0;
-			fuelSplitVal = fuelMinVal;
+			fuelExcessVal = curValRef - fuelSplitMaxVal * 2.0;
+			fuelSplitVal = fuelSplitMaxVal;
 			// The negative half is passed to its own light, so that light's ini window has to
 			// cover negative numbers for it to come on.
-			fuelSplitNegVal = fuelMinVal * -1.0;
+			fuelSplitNegVal = fuelSplitMaxVal * -1.0;
 		}
 		else
 		{
@@ -1179,9 +1179,7 @@ public sealed partial class MainForm : Form
 	{
 		if ((showVal == true & bk117AllOn == true))
 		{
-			// The transparent bezel rectangle is switched along with the lights in every all-on
-			// and all-off path.
-			objBezel_Transparent.Visible = true;
+			obj51.Visible = true;
 			obj52.Visible = true;
 			obj53.Visible = true;
 			obj54.Visible = true;
@@ -1234,7 +1232,7 @@ public sealed partial class MainForm : Form
 		}
 		else
 		{
-			objBezel_Transparent.Visible = false;
+			obj51.Visible = false;
 			obj52.Visible = false;
 			obj53.Visible = false;
 			obj54.Visible = false;
@@ -1291,12 +1289,12 @@ public sealed partial class MainForm : Form
 	/// false hides every light and clears the power flag. true only sets the flag and leaves each
 	/// light as the threshold checks last set it.
 	/// </summary>
-	private void SwitchOff(bool paraVal)
+	private void SetPower(bool powerOn)
 	{
-		if (paraVal == false)
+		if (powerOn == false)
 		{
 			bk117AllOn = false;
-			objBezel_Transparent.Visible = false;
+			obj51.Visible = false;
 			obj52.Visible = false;
 			obj53.Visible = false;
 			obj54.Visible = false;
@@ -1367,7 +1365,7 @@ public sealed partial class MainForm : Form
 	/// The reset scale is not written here; it reaches the ini on the next save, such as on
 	/// deactivation.
 	/// </summary>
-	private void restoreDefSizeToolStripMenuItem_Click(object sender, EventArgs e)
+	private void restoreScaleToolStripMenuItem_Click(object sender, EventArgs e)
 	{
 		zoomScale = 1.0d;
 		ZoomInstrument(zoomScale);
@@ -1377,7 +1375,7 @@ public sealed partial class MainForm : Form
 	/// Wired to Click. lockPos follows the item, which CheckOnClick has already toggled, and only
 	/// the lock entry is written.
 	/// </summary>
-	private void lockPosCheckToggle(object sender, EventArgs e)
+	private void lockPosToolStripMenuItem_Click(object sender, EventArgs e)
 	{
 		lockPos = lockPosToolStripMenuItem.Checked;
 		Utility.IniFiles.WriteInstrumentIni(PosStr, lockPosStr, lockPosToolStripMenuItem.Checked.ToString());
@@ -1387,12 +1385,12 @@ public sealed partial class MainForm : Form
 	/// Wired to CheckedChanged, so it also runs when GetFormPos sets Checked at load. Resetting the
 	/// scale is disabled while the position is locked.
 	/// </summary>
-	private void lockPosToolStripMenuItem_Click(object sender, EventArgs e)
+	private void lockPosToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
 	{
-		mToggleRestoreScaleToolStripMenuItem.Enabled = !lockPosToolStripMenuItem.Checked;
+		restoreScaleToolStripMenuItem.Enabled = !lockPosToolStripMenuItem.Checked;
 	}
 
-	private void idExit_Front(object sender, EventArgs e)
+	private void closeInstrumentToolStrip_Click(object sender, EventArgs e)
 	{
 		Close();
 	}
@@ -1401,7 +1399,7 @@ public sealed partial class MainForm : Form
 	/// Wired to the widget's MouseMove in the designer, so it runs on every mouse move over the
 	/// panel.
 	/// </summary>
-	private void Annunciator_MouseDown(object sender, MouseEventArgs e)
+	private void Annunciator_MouseMove(object sender, MouseEventArgs e)
 	{
 		this.Cursor = Cursors.Default;
 	}
@@ -1424,7 +1422,7 @@ public sealed partial class MainForm : Form
 		Cursor.Current = Cursors.Default;
 	}
 
-	private void CustomDockVal(string whatToRead, double curVal)
+	private void UpdateLight(string whatToRead, double curVal)
 	{
 		// Each key is tested in order against the upper-cased form of its name, and the first
 		// match wins. A key that matches no branch changes nothing. Callers pass the lookup string
@@ -1434,13 +1432,13 @@ public sealed partial class MainForm : Form
 			// The window is half-open, [min, max). With the defaults 1 and 2, a value of 1.0
 			// lights the lamp, while 0.0 and 2.0 do not. A NaN value fails both tests and switches
 			// the lamp off.
-			if (curVal >= objBezel_TransparentMinVal & curVal < objBezel_TransparentMaxVal)
+			if (curVal >= obj51MinVal & curVal < obj51MaxVal)
 			{
-				objBezel_Transparent.Visible = true;
+				obj51.Visible = true;
 			}
 			else
 			{
-				objBezel_Transparent.Visible = false;
+				obj51.Visible = false;
 			}
 		}
 		else if (whatToRead == StringLookup.Get(-396756686).ToUpper())
@@ -1987,9 +1985,9 @@ public sealed partial class MainForm : Form
 	private void Timer1_Tick_1(object sender, EventArgs e)
 	{
 
-		// This name must match the one BtnReset tests for, or the press is consumed without
+		// This name must match the one DeckTest tests for, or the press is consumed without
 		// effect.
-		string[] btnResetValArray = { "DECKTEST_7A"};
+		string[] deckTestButtons = { "DECKTEST_7A"};
 
 		// Any exception ends the tick without a message. Lights already updated earlier in the
 		// tick keep their new state, and the next tick starts over.
@@ -2004,75 +2002,75 @@ public sealed partial class MainForm : Form
 			MemoryMap.EngineData.read();
 			MemoryMap.MiscData.read();
 
-			double totalFuelLbs = 0;
+			double totalFuel = 0;
 			// MSFS fuel quantities are summed as given. Other simulators report gallons, which are
-			// converted per tank before summing. fuelMinVal is compared against whichever unit
+			// converted per tank before summing. fuelSplitMaxVal is compared against whichever unit
 			// results.
 			if (MemoryMap.MiscData.data.Simulator == "MSFS")
 			{
-				totalFuelLbs = MemoryMap.FuelData.data.FuelQty1 + MemoryMap.FuelData.data.FuelQty2 + MemoryMap.FuelData.data.FuelQty3;
+				totalFuel = MemoryMap.FuelData.data.FuelQty1 + MemoryMap.FuelData.data.FuelQty2 + MemoryMap.FuelData.data.FuelQty3;
 				// FuelProcessor must run before the split values are passed on below, or the
 				// lights would use the previous tick's split.
-				FuelProcessor(totalFuelLbs);
+				FuelProcessor(totalFuel);
 			}
 			else
 			{
-				totalFuelLbs = Conv.GALtoKGJetA1(MemoryMap.FuelData.data.FuelQty1) + Conv.GALtoKGJetA1(MemoryMap.FuelData.data.FuelQty2) + Conv.GALtoKGJetA1(MemoryMap.FuelData.data.FuelQty3);
-				FuelProcessor(totalFuelLbs);
+				totalFuel = Conv.GALtoKGJetA1(MemoryMap.FuelData.data.FuelQty1) + Conv.GALtoKGJetA1(MemoryMap.FuelData.data.FuelQty2) + Conv.GALtoKGJetA1(MemoryMap.FuelData.data.FuelQty3);
+				FuelProcessor(totalFuel);
 			}
 
-			CustomDockVal(StringLookup.Get(-396754964), Convert.ToDouble(MemoryMap.SwitchesData.data.PitotHeatPilotOn));
-			CustomDockVal(StringLookup.Get(-396754951), Convert.ToDouble(MemoryMap.SwitchesData.data.PitotHeatCopilotOn));
+			UpdateLight(StringLookup.Get(-396754964), Convert.ToDouble(MemoryMap.SwitchesData.data.PitotHeatPilotOn));
+			UpdateLight(StringLookup.Get(-396754951), Convert.ToDouble(MemoryMap.SwitchesData.data.PitotHeatCopilotOn));
 
-			CustomDockVal(StringLookup.Get(-396755445), MemoryMap.AcfSystemsData.data.Battery1Amps);
-			CustomDockVal(StringLookup.Get(-396755430), Convert.ToDouble(MemoryMap.AcfSystemsData.data.GPUOn));
+			UpdateLight(StringLookup.Get(-396755445), MemoryMap.AcfSystemsData.data.Battery1Amps);
+			UpdateLight(StringLookup.Get(-396755430), Convert.ToDouble(MemoryMap.AcfSystemsData.data.GPUOn));
 
-			CustomDockVal(StringLookup.Get(-396755417), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine1FuelPressLow));
+			UpdateLight(StringLookup.Get(-396755417), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine1FuelPressLow));
 
 			// Positive half of the fuel split; the negative half is sent further down.
-			CustomDockVal(StringLookup.Get(-396755404), fuelSplitVal);
+			UpdateLight(StringLookup.Get(-396755404), fuelSplitVal);
 
-			CustomDockVal(StringLookup.Get(-396755385), MemoryMap.EngineData.data.N2Percent1);
+			UpdateLight(StringLookup.Get(-396755385), MemoryMap.EngineData.data.N2Percent1);
 			// Oil and transmission pressures are converted to bar, so the thresholds for these
 			// lights in the ini are in bar.
-			CustomDockVal(StringLookup.Get(-396755375), Conv.PSItoBAR(MemoryMap.EngineData.data.OilPress1));
-			CustomDockVal(StringLookup.Get(-396755356), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine1Chip));
-			CustomDockVal(StringLookup.Get(-396755337), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine1GeneratorOff));
+			UpdateLight(StringLookup.Get(-396755375), Conv.PSItoBAR(MemoryMap.EngineData.data.OilPress1));
+			UpdateLight(StringLookup.Get(-396755356), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine1Chip));
+			UpdateLight(StringLookup.Get(-396755337), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine1GeneratorOff));
 			// Prop RPM is shown as a percentage of propMaxRpm: with 383, a reading of 383 gives
 			// 100 and 345 gives about 90.1. A propMaxRpm of 0 yields Infinity or NaN, which leaves
 			// the light off unless its max is Infinity.
-			CustomDockVal(StringLookup.Get(-396755326), MemoryMap.EngineData.data.RPMProp1 / propMaxRpm * 100);
+			UpdateLight(StringLookup.Get(-396755326), MemoryMap.EngineData.data.RPMProp1 / propMaxRpm * 100);
 			// transoilpress
-			CustomDockVal(StringLookup.Get(-396755315), Conv.PSItoBAR(MemoryMap.EngineData.data.TransOilPress));
+			UpdateLight(StringLookup.Get(-396755315), Conv.PSItoBAR(MemoryMap.EngineData.data.TransOilPress));
 			// transoiltemp
-			CustomDockVal(StringLookup.Get(-396755296), MemoryMap.EngineData.data.TransOilTemp);
-			CustomDockVal(StringLookup.Get(-396755274), MemoryMap.EngineData.data.N2Percent2);
-			CustomDockVal(StringLookup.Get(-396755264), Conv.PSItoBAR(MemoryMap.EngineData.data.OilPress2));
-			CustomDockVal(StringLookup.Get(-396755241), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine2Chip));
+			UpdateLight(StringLookup.Get(-396755296), MemoryMap.EngineData.data.TransOilTemp);
+			UpdateLight(StringLookup.Get(-396755274), MemoryMap.EngineData.data.N2Percent2);
+			UpdateLight(StringLookup.Get(-396755264), Conv.PSItoBAR(MemoryMap.EngineData.data.OilPress2));
+			UpdateLight(StringLookup.Get(-396755241), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine2Chip));
 
-			CustomDockVal(StringLookup.Get(-396755226), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine2GeneratorOff));
-			CustomDockVal(StringLookup.Get(-396755219), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine2FuelPressLow));
+			UpdateLight(StringLookup.Get(-396755226), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine2GeneratorOff));
+			UpdateLight(StringLookup.Get(-396755219), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Engine2FuelPressLow));
 			// Negative half of the fuel split, from the same FuelProcessor call this tick.
-			CustomDockVal(StringLookup.Get(-396755710), fuelSplitNegVal);
-			CustomDockVal(StringLookup.Get(-396755699), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Inverter1Off));
-			CustomDockVal(StringLookup.Get(-396755688), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Inverter2Off));
+			UpdateLight(StringLookup.Get(-396755710), fuelSplitNegVal);
+			UpdateLight(StringLookup.Get(-396755699), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Inverter1Off));
+			UpdateLight(StringLookup.Get(-396755688), Convert.ToDouble(MemoryMap.AnnunciatorData.data.Inverter2Off));
 
 			if (MemoryMap.AcfSystemsData.data.Battery1PowerOn > 0 || MemoryMap.AcfSystemsData.data.Battery2PowerOn > 0)
 			{
-				SwitchOff(true);
+				SetPower(true);
 			}
 			else
 			{
-				SwitchOff(false);
+				SetPower(false);
 			}
 
 			// The press is removed only when this panel handles it, so presses for other button
 			// names are left in the map.
 			MemoryMap.ButtonData.getButtonPress();
 
-			if (btnResetValArray.Contains(MemoryMap.ButtonData.data.ButtonPressed))
+			if (deckTestButtons.Contains(MemoryMap.ButtonData.data.ButtonPressed))
 			{
-				BtnReset(MemoryMap.ButtonData.data.ButtonPressed);
+				DeckTest(MemoryMap.ButtonData.data.ButtonPressed);
 				MemoryMap.ButtonData.removeButtonPress();
 			}
 

@@ -76,11 +76,11 @@ namespace Instruments.Tests
 			MainForm form = OpenPanel();
 			Rectangle light = (Rectangle)Element(form, "AW", "-396757102");
 
-			Call(form, "CustomDockVal", "-396756686", 5d);
+			Call(form, "UpdateLight", "-396756686", 5d);
 			Assert.True(light.Visible);
-			Call(form, "CustomDockVal", "-396756686", 10d);
+			Call(form, "UpdateLight", "-396756686", 10d);
 			Assert.False(light.Visible);
-			Call(form, "CustomDockVal", "-396756686", 9.9d);
+			Call(form, "UpdateLight", "-396756686", 9.9d);
 			Assert.True(light.Visible);
 			Assert.Equal(400d, Get<double>(form, "propMaxRpm"));
 		}
@@ -148,7 +148,7 @@ namespace Instruments.Tests
 			Assert.Equal(1.0075, Get<double>(restored, "zoomScale"), 6);
 			Assert.Equal((int)Math.Round(995 * 1.0075), restored.Width);
 			Assert.True(Get<bool>(restored, "lockPos"));
-			Assert.False(Get<ToolStripMenuItem>(restored, "mToggleRestoreScaleToolStripMenuItem").Enabled);
+			Assert.False(Get<ToolStripMenuItem>(restored, "restoreScaleToolStripMenuItem").Enabled);
 		}
 
 		[Fact]
